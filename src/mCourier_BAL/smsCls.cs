@@ -1,0 +1,156 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Security.Cryptography;
+using System.Data.SqlClient;
+using System.IO;
+using System.Net;
+
+namespace mCourier_BAL
+{
+    public static class smsCls
+    {
+        public static bool bookingSMS(string bookingDate, string docType, string lrNumer, string serviceFrom, string serviceTo, decimal amt, string m1, string m2,string isRAJ)
+        {
+            try
+            {
+                string smsStr;
+                smsStr = "Consignment booked from " + serviceFrom + " to " + serviceTo + " on " + bookingDate + " by Swiftline "
+                + " AWB No.: " + lrNumer +" you can track the same on www.swiftline-couriers.example";
+                sendSMS(smsStr, m1);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        public static bool finalizeMenifestSMS(string menifestNumber, string serviceFrom, int articles, string m1,string busNo,string depTime,string busRoute)
+        {
+            try
+            {
+                string smsStr;
+                smsStr = "Manifest:" + menifestNumber + "," + serviceFrom + "\n Parcel:" + articles.ToString() + "\nBus:"+busNo+"\nBus Dep. Time:"+depTime+"\nRoute:"+busRoute;
+                sendSMS(smsStr, m1);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        public static bool deliverySMS(string docType, string noOfArticles, string lrNumer, string serviceFrom, string serviceTo, decimal amt, string m1, string m2,string cugNo)
+        {
+            try
+            {
+                string smsStr;
+                smsStr = lrNumer + "\nYour " + noOfArticles + " " + docType + " Parcel "
+                    + " from " + serviceFrom + " has reached " + serviceTo + " Bus Stand on "
+                    + DateTime.Now.AddMinutes(0).ToString("dd-MMM HH:mm")
+                    + "\nCollect parcel within 48 hrs\nUnloading Charges applicable\n"+cugNo;
+                sendSMS(smsStr, m1);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        public static bool finalDeliverySMS(string lrNumber, string serviceTo, string noofArticle, string serviceFrom, string receiverName, string delDate, string m1)
+        {
+            try
+            {
+                string smsStr;
+                smsStr = "Your Consignment " + lrNumber + " booked by Swiftline-" + serviceFrom +" successfully delivered to " + receiverName + " on " + delDate + " at " + serviceTo;
+                sendSMS(smsStr, m1);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+        public static bool paymentConfirmationSMS(string frOwnerName, decimal amt, string m1,string refNumber)
+        {
+            try
+            {
+                sendSMS("Dear " + frOwnerName + ",\nYour Payment Rs." + amt.ToString() + " is Confirm Successfully with Reference Number "+refNumber+".\nIn case of  any matter contact Mumbai Head Office. Contact No : 9000000001/9000000002.\nBluepeak Trading Private Limited.", m1);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+        public static bool paymentRejectionSMS(string frOwnerName, decimal amt, string m1)
+        {
+            try
+            {
+                sendSMS("Dear " + frOwnerName + ", Your Payment Rs." + amt.ToString() + " is Rejected . In case of  any matter contact Mumbai Head Office. Bluepeak Trading Private Limited.", m1);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        public static bool confirmBankDeposit(string smsText, string mobileNo)
+        {
+            try
+            {
+                sendSMS(smsText, mobileNo);
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        public static string sendSMS(string msg,string mobileno)
+        {
+            try
+            {
+                string sUrl = "http://weberleads.in/http-tokenkeyapi.php?authentic-key=YOUR_AUTH_KEY&senderid=SWIFTL&route=5";
+                HttpWebRequest httpRequest = (HttpWebRequest)WebRequest.Create(sUrl + "&message=" + msg.Replace(" ", "+").Replace("''","'") + "&number="+mobileno);
+                httpRequest.Timeout = 300000;
+                HttpWebResponse httpResponse = (HttpWebResponse)httpRequest.GetResponse();
+                Encoding objEncoding = Encoding.GetEncoding(1252);
+                StreamReader objStreamReader = new StreamReader(httpResponse.GetResponseStream(), objEncoding);
+                string res = objStreamReader.ReadToEnd();
+                httpResponse.Close();
+                objStreamReader.Close();
+                return res.ToString();
+            }
+            catch (Exception)
+            {
+                return "";
+            }
+        }
+        public static string sendWhatsUp(string msg, string mobileno)
+        {
+            try
+            {
+                Guid g;
+                g = Guid.NewGuid();
+                HttpWebRequest httpRequest = (HttpWebRequest)WebRequest.Create("https://www.waboxapp.com/api/send/chat?token=YOUR_WABOX_TOKEN&uid=YOUR_WABOX_UID&to=91"+ mobileno + "&custom_uid="+ g.ToString() +"&text=" + msg.Replace(" ", "+").Replace("''", "'"));
+                httpRequest.Timeout = 300000;
+                HttpWebResponse httpResponse = (HttpWebResponse)httpRequest.GetResponse();
+                Encoding objEncoding = Encoding.GetEncoding(1252);
+                StreamReader objStreamReader = new StreamReader(httpResponse.GetResponseStream(), objEncoding);
+                string res = objStreamReader.ReadToEnd();
+                httpResponse.Close();
+                objStreamReader.Close();
+                return res.ToString();
+            }
+            catch (Exception)
+            {
+                return "";
+            }
+        }
+    }
+}
