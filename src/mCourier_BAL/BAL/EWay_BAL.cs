@@ -75,6 +75,86 @@ namespace mCourier_BAL
         public string vehUpdDate { get; set; }
         public string validUpto { get; set; }
     }
+    public class eWayHeader
+    {
+    }
+    public class UpdateVehicleHeader
+    {
+    }
+    public class eWayData
+    {
+        public long ewbNo { get; set; }
+        public string ewayBillDate { get; set; }
+        public string genMode { get; set; }
+        public string userGstin { get; set; }
+        public string supplyType { get; set; }
+        public string subSupplyType { get; set; }
+        public string docType { get; set; }
+        public string docNo { get; set; }
+        public string docDate { get; set; }
+        public string fromGstin { get; set; }
+        public string fromTrdName { get; set; }
+        public string fromAddr1 { get; set; }
+        public string fromAddr2 { get; set; }
+        public string fromPlace { get; set; }
+        public int fromPincode { get; set; }
+        public int fromStateCode { get; set; }
+        public string toGstin { get; set; }
+        public string toTrdName { get; set; }
+        public string toAddr1 { get; set; }
+        public string toAddr2 { get; set; }
+        public int toPincode { get; set; }
+        public int toStateCode { get; set; }
+        public decimal totalValue { get; set; }
+        public decimal totInvValue { get; set; }
+        public decimal cgstValue { get; set; }
+        public decimal sgstValue { get; set; }
+        public decimal igstValue { get; set; }
+        public decimal cessValue { get; set; }
+        public decimal cessNonAdvolValue { get; set; }
+        public string transporterId { get; set; }
+        public string transporterName { get; set; }
+        public string status { get; set; }
+        public int actualDist { get; set; }
+        public int noValidDays { get; set; }
+        public string validUpto { get; set; }
+        public int extendedTimes { get; set; }
+        public string rejectStatus { get; set; }
+        public string vehicleType { get; set; }
+        public int actFromStateCode { get; set; }
+        public int actToStateCode { get; set; }
+        public int transactionType { get; set; }
+        public List<eWayItemList> itemList { get; set; }
+        public List<eWayVehiclListDetail> VehiclListDetails { get; set; }
+    }
+    public class eWayItemList
+    {
+        public int itemNo { get; set; }
+        public long productId { get; set; }
+        public string productName { get; set; }
+        public string productDesc { get; set; }
+        public long hsnCode { get; set; }
+        public decimal quantity { get; set; }
+        public string qtyUnit { get; set; }
+        public decimal cgstRate { get; set; }
+        public decimal sgstRate { get; set; }
+        public decimal igstRate { get; set; }
+        public decimal cessRate { get; set; }
+        public decimal taxableAmount { get; set; }
+    }
+    public class eWayVehiclListDetail
+    {
+        public string updMode { get; set; }
+        public string vehicleNo { get; set; }
+        public string fromPlace { get; set; }
+        public int fromState { get; set; }
+        public string userGSTINTransin { get; set; }
+        public string enteredDate { get; set; }
+        public string transMode { get; set; }
+        public string transDocNo { get; set; }
+        public string transDocDate { get; set; }
+        public string groupNo { get; set; }
+    }
     #endregion
     public class EWay_BAL
     {

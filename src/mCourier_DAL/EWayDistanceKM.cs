@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+
+namespace mCourier_DAL
+{
+    public partial class mCourierEntities
+    {
+        public virtual List<USP_SEL_EWayDistanceKM_Result> USP_SEL_EWayDistanceKM(params object[] parameters) => Query<USP_SEL_EWayDistanceKM_Result>(parameters);
+        public virtual int USP_DEL_EWayDistanceKM(params object[] parameters) => ExecuteNoCount(parameters);
+        public virtual int USP_INS_UPD_EWayDistanceKM(params object[] parameters) => ExecuteNoCount(parameters);
+    }
+
+    public partial class USP_SEL_EWayDistanceKM_Result { }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace mCourier_DAL
+{
+    public partial class mCourierEntities
+    {
+        public virtual List<USP_SEL_Settings_Result> USP_SEL_Settings(params object[] parameters) => Query<USP_SEL_Settings_Result>(parameters);
+    }
+
+    public partial class USP_SEL_Settings_Result { }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace mCourier_DAL
+{
+    public partial class mCourierEntities
+    {
+        public virtual int USP_INS_UPD_VendorTransporter(params object[] parameters) => ExecuteNoCount(parameters);
+        public virtual List<USP_SEL_VendorTransporter_Result> USP_SEL_VendorTransporter(params object[] parameters) => Query<USP_SEL_VendorTransporter_Result>(parameters);
+    }
+
+    public partial class USP_SEL_VendorTransporter_Result { }
+}
