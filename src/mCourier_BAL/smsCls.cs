@@ -5,11 +5,14 @@ using System.Security.Cryptography;
 using System.Data.SqlClient;
 using System.IO;
 using System.Net;
+using System.Configuration;
 
 namespace mCourier_BAL
 {
     public static class smsCls
     {
+        static smsCls() { Encoding.RegisterProvider(CodePagesEncodingProvider.Instance); }
+
         public static bool bookingSMS(string bookingDate, string docType, string lrNumer, string serviceFrom, string serviceTo, decimal amt, string m1, string m2,string isRAJ)
         {
             try
@@ -115,7 +118,7 @@ namespace mCourier_BAL
         {
             try
             {
-                string sUrl = "http://weberleads.in/http-tokenkeyapi.php?authentic-key=YOUR_AUTH_KEY&senderid=SWIFTL&route=5";
+                string sUrl = ConfigurationManager.AppSettings["SmsUrl"] ?? "http://weberleads.in/http-tokenkeyapi.php?authentic-key=YOUR_AUTH_KEY&senderid=SWIFTL&route=5";
                 HttpWebRequest httpRequest = (HttpWebRequest)WebRequest.Create(sUrl + "&message=" + msg.Replace(" ", "+").Replace("''","'") + "&number="+mobileno);
                 httpRequest.Timeout = 300000;
                 HttpWebResponse httpResponse = (HttpWebResponse)httpRequest.GetResponse();
@@ -137,7 +140,7 @@ namespace mCourier_BAL
             {
                 Guid g;
                 g = Guid.NewGuid();
-                HttpWebRequest httpRequest = (HttpWebRequest)WebRequest.Create("https://www.waboxapp.com/api/send/chat?token=YOUR_WABOX_TOKEN&uid=YOUR_WABOX_UID&to=91"+ mobileno + "&custom_uid="+ g.ToString() +"&text=" + msg.Replace(" ", "+").Replace("''", "'"));
+                HttpWebRequest httpRequest = (HttpWebRequest)WebRequest.Create((ConfigurationManager.AppSettings["WhatsAppUrl"] ?? "https://www.waboxapp.com/api/send/chat?token=YOUR_WABOX_TOKEN&uid=YOUR_WABOX_UID") + "&to=91"+ mobileno + "&custom_uid="+ g.ToString() +"&text=" + msg.Replace(" ", "+").Replace("''", "'"));
                 httpRequest.Timeout = 300000;
                 HttpWebResponse httpResponse = (HttpWebResponse)httpRequest.GetResponse();
                 Encoding objEncoding = Encoding.GetEncoding(1252);

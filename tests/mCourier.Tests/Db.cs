@@ -1,4 +1,7 @@
 using MySqlConnector;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace mCourier.Tests
 {

@@ -1,0 +1,46 @@
+using mCourier_BAL;
+using Xunit;
+
+namespace mCourier.Tests
+{
+    public class SmsTests
+    {
+        [Fact]
+        public void SmsMessages()
+        {
+            var url = Gateway.Url;
+            Assert.True(smsCls.bookingSMS("10-12-2026", "DOX", "SMS1001", "Pune", "Nagpur", 50, "9100000001", "", ""));
+            smsCls.finalDeliverySMS("SMS1002", "Nagpur", "2", "Pune", "Ravi", "11-12-2026", "9100000002");
+            smsCls.paymentRejectionSMS("Asha", 120.50m, "9100000003");
+            Assert.StartsWith("MSG", smsCls.sendSMS("plain text", "9100000004"));
+            var sent = Gateway.Sent();
+            Assert.Contains("9100000001: Consignment booked from Pune to Nagpur on 10-12-2026 by Swiftline  AWB No.: SMS1001", sent);
+            Assert.Contains("9100000002: Your Consignment SMS1002 booked by Swiftline-Pune successfully delivered to Ravi on 11-12-2026 at Nagpur", sent);
+            Assert.Contains("9100000003: Dear Asha, Your Payment Rs.120.50 is Rejected", sent);
+            Assert.Contains("9100000004: plain text", sent);
+        }
+
+        [Fact]
+        public void WhatsAppMessage()
+        {
+            var url = Gateway.Url;
+            Assert.StartsWith("MSG", smsCls.sendWhatsUp("parcel ready", "9100000005"));
+            Assert.Contains("919100000005: parcel ready", Gateway.Sent());
+        }
+
+        [Fact]
+        public void SendSmsWithoutGatewayReturnsEmpty()
+        {
+            var url = Gateway.Url;
+            Gateway.Set("SmsUrl", "http://127.0.0.1:1/sms?");
+            try
+            {
+                Assert.Equal("", smsCls.sendSMS("lost", "9100000006"));
+            }
+            finally
+            {
+                Gateway.Set("SmsUrl", url + "sms?senderid=SWIFTL");
+            }
+        }
+    }
+}
