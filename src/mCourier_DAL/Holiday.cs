@@ -10,5 +10,11 @@ namespace mCourier_DAL
         public virtual int USP_DEL_HolidayMaster(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
-    public partial class USP_GET_HolidayMaster_Result { }
+    public partial class USP_GET_HolidayMaster_Result
+    {
+        public int? hlid { get; set; }
+        public DateTime? hDate { get; set; }
+        public int? branchId { get; set; }
+        public string remarks { get; set; }
+    }
 }

@@ -10,5 +10,14 @@ namespace mCourier_DAL
         public virtual int USP_DEL_HubDestination(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
-    public partial class USP_SEL_HubDestination_Result { }
+    public partial class USP_SEL_HubDestination_Result
+    {
+        public int? hubId { get; set; }
+        public int? branchId { get; set; }
+        public int? stateId { get; set; }
+        public int? hubCityId { get; set; }
+        public int? cityId { get; set; }
+        public int? transmitHours { get; set; }
+        public string cityName { get; set; }
+    }
 }

@@ -13,10 +13,30 @@ namespace mCourier_DAL
         public virtual List<USP_SEL_LoadForwardCity_Result> USP_SEL_LoadForwardCity(params object[] parameters) => Query<USP_SEL_LoadForwardCity_Result>(parameters);
     }
 
-    public partial class USP_SEL_LoadFrowardRoute_Result { }
-    public partial class USP_GET_LoadForwardRoute_Result { }
+    public partial class LoadForwardRoute
+    {
+        public int? routeId { get; set; }
+        public int? branchId { get; set; }
+        public string typeId { get; set; }
+        public string rMode { get; set; }
+        public string routeName { get; set; }
+        public int? forwardedBranchId { get; set; }
+        public int? coLoaderId { get; set; }
+        public TimeSpan? startTime { get; set; }
+        public int? tranHours { get; set; }
+        public TimeSpan? endTime { get; set; }
+        public string operatingDays { get; set; }
+    }
+    public partial class USP_SEL_LoadFrowardRoute_Result : LoadForwardRoute { }
+    public partial class USP_GET_LoadForwardRoute_Result : LoadForwardRoute
+    {
+        public int? rdid { get; set; }
+        public int? destinationId { get; set; }
+        public string cityName { get; set; }
+    }
     public partial class USP_SEL_LoadForwardCity_Result
     {
         public int? DestinationId { get; set; }
+        public string cityName { get; set; }
     }
 }

@@ -17,9 +17,25 @@ namespace mCourier_DAL
         public virtual List<USP_CHK_Pincode_Result> USP_CHK_Pincode(params object[] parameters) => Query<USP_CHK_Pincode_Result>(parameters);
     }
 
-    public partial class USP_GET_PincodeMaster_Result { }
-    public partial class USP_GET_BranchPincode_Result { }
-    public partial class USP_GET_LatestPincode_Result { }
-    public partial class USP_GET_PincodeProducts_Result { }
-    public partial class USP_CHK_Pincode_Result { }
+    public partial class PincodeMaster
+    {
+        public int? id { get; set; }
+        public string pinCode { get; set; }
+        public int? branchId { get; set; }
+        public int? altBranchId { get; set; }
+    }
+    public partial class USP_GET_PincodeMaster_Result : PincodeMaster
+    {
+        public string BranchName { get; set; }
+    }
+    public partial class USP_GET_BranchPincode_Result : PincodeMaster { }
+    public partial class USP_GET_LatestPincode_Result : PincodeMaster { }
+    public partial class USP_GET_PincodeProducts_Result
+    {
+        public int? ppId { get; set; }
+        public int? pinId { get; set; }
+        public int? productId { get; set; }
+        public string productName { get; set; }
+    }
+    public partial class USP_CHK_Pincode_Result : USP_GET_PincodeMaster_Result { }
 }

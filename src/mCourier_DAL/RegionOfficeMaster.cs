@@ -15,7 +15,25 @@ namespace mCourier_DAL
         public virtual List<USP_SEL_RegionBy_CityId_Result> USP_SEL_RegionBy_CityId(params object[] parameters) => Query<USP_SEL_RegionBy_CityId_Result>(parameters);
     }
 
-    public partial class USP_GET_RegionOfficeMaster_Result { }
-    public partial class USP_GET_RegionCityMapping_Result { }
-    public partial class USP_SEL_RegionBy_CityId_Result { }
+    public partial class RegionOfficeMaster
+    {
+        public int? rID { get; set; }
+        public int? zID { get; set; }
+        public string cityName { get; set; }
+        public string rOffName { get; set; }
+        public string prefix { get; set; }
+        public bool? isAllowCNote { get; set; }
+    }
+    public partial class USP_GET_RegionOfficeMaster_Result : RegionOfficeMaster
+    {
+        public string zoneName { get; set; }
+    }
+    public partial class USP_GET_RegionCityMapping_Result
+    {
+        public int? Id { get; set; }
+        public int? rID { get; set; }
+        public int? cityID { get; set; }
+        public string cityName { get; set; }
+    }
+    public partial class USP_SEL_RegionBy_CityId_Result : RegionOfficeMaster { }
 }

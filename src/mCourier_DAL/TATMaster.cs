@@ -10,5 +10,14 @@ namespace mCourier_DAL
         public virtual int USP_DEL_TATMaster(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
-    public partial class USP_GET_TATMaster_Result { }
+    public partial class USP_GET_TATMaster_Result
+    {
+        public int? tatId { get; set; }
+        public string tatType { get; set; }
+        public int? clientID { get; set; }
+        public int? fromCityId { get; set; }
+        public int? toCityId { get; set; }
+        public int? pId { get; set; }
+        public int? tatHours { get; set; }
+    }
 }
