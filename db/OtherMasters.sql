@@ -1,30 +1,30 @@
-CREATE OR REPLACE TABLE NoDeliveryReasonMaster (ndrId INT AUTO_INCREMENT PRIMARY KEY, reason VARCHAR(250), CreatedBy INT);
-CREATE OR REPLACE TABLE ComplaintReasonMaster (corId INT AUTO_INCREMENT PRIMARY KEY, reason VARCHAR(250), CreatedBy INT);
-CREATE OR REPLACE TABLE ConstantValueMaster (cvId INT AUTO_INCREMENT PRIMARY KEY, pName VARCHAR(50), pValue DECIMAL(18,2), CreatedBy INT);
-CREATE OR REPLACE TABLE BroadcastMessageMaster (bmId INT AUTO_INCREMENT PRIMARY KEY, typeName VARCHAR(50), msg VARCHAR(500), startDate DATETIME, endDate DATETIME, fName VARCHAR(250), CreatedBy INT);
+CREATE OR REPLACE TABLE NoDeliveryReasonMaster (ndrId INT AUTO_INCREMENT PRIMARY KEY, reason VARCHAR(250));
+CREATE OR REPLACE TABLE ComplaintReasonMaster (corId INT AUTO_INCREMENT PRIMARY KEY, reason VARCHAR(250));
+CREATE OR REPLACE TABLE ConstantValueMaster (cvId INT AUTO_INCREMENT PRIMARY KEY, pName VARCHAR(50), pValue DECIMAL(18,2));
+CREATE OR REPLACE TABLE BroadcastMessageMaster (bmId INT AUTO_INCREMENT PRIMARY KEY, typeName VARCHAR(50), msg VARCHAR(500), startDate DATETIME, endDate DATETIME, fName VARCHAR(250));
 DELIMITER //
 CREATE OR REPLACE PROCEDURE USP_INS_UPD_NoDeliveryReasonMaster(p_ndrId INT, p_reason VARCHAR(250), p_userID INT)
-REPLACE INTO NoDeliveryReasonMaster VALUES (NULLIF(p_ndrId, 0), p_reason, p_userID)//
+REPLACE NoDeliveryReasonMaster VALUES (p_ndrId, p_reason)//
 CREATE OR REPLACE PROCEDURE USP_GET_NoDeliveryReasonMaster(p_ndrId INT)
-SELECT * FROM NoDeliveryReasonMaster WHERE p_ndrId = 0 OR ndrId = p_ndrId ORDER BY reason//
+SELECT * FROM NoDeliveryReasonMaster WHERE p_ndrId IN (0, ndrId)//
 CREATE OR REPLACE PROCEDURE USP_DEL_NoDeliveryReasonMaster(p_ndrId INT)
 DELETE FROM NoDeliveryReasonMaster WHERE ndrId = p_ndrId//
 CREATE OR REPLACE PROCEDURE USP_INS_UPD_ComplaintReasonMaster(p_corId INT, p_reason VARCHAR(250), p_userID INT)
-REPLACE INTO ComplaintReasonMaster VALUES (NULLIF(p_corId, 0), p_reason, p_userID)//
+REPLACE ComplaintReasonMaster VALUES (p_corId, p_reason)//
 CREATE OR REPLACE PROCEDURE USP_GET_ComplaintReasonMaster(p_corId INT)
-SELECT * FROM ComplaintReasonMaster WHERE p_corId = 0 OR corId = p_corId ORDER BY reason//
+SELECT * FROM ComplaintReasonMaster WHERE p_corId IN (0, corId)//
 CREATE OR REPLACE PROCEDURE USP_DEL_ComplaintReasonMaster(p_corID INT)
 DELETE FROM ComplaintReasonMaster WHERE corId = p_corID//
 CREATE OR REPLACE PROCEDURE USP_INS_UPD_ConstantValueMaster(p_cvId INT, p_pName VARCHAR(50), p_pValue DECIMAL(18,2), p_userID INT)
-REPLACE INTO ConstantValueMaster VALUES (NULLIF(p_cvId, 0), p_pName, p_pValue, p_userID)//
+REPLACE ConstantValueMaster VALUES (p_cvId, p_pName, p_pValue)//
 CREATE OR REPLACE PROCEDURE USP_GET_ConstantValueMaster(p_cvId INT)
-SELECT * FROM ConstantValueMaster WHERE p_cvId = 0 OR cvId = p_cvId ORDER BY pName//
+SELECT * FROM ConstantValueMaster WHERE p_cvId IN (0, cvId)//
 CREATE OR REPLACE PROCEDURE USP_DEL_ConstantValueMaster(p_cvId INT)
 DELETE FROM ConstantValueMaster WHERE cvId = p_cvId//
 CREATE OR REPLACE PROCEDURE USP_INS_UPD_BroadcastMessageMaster(p_bmId INT, p_typeName VARCHAR(50), p_msg VARCHAR(500), p_startDate DATETIME, p_endDate DATETIME, p_fName VARCHAR(250), p_userID INT)
-REPLACE INTO BroadcastMessageMaster VALUES (NULLIF(p_bmId, 0), p_typeName, p_msg, p_startDate, p_endDate, p_fName, p_userID)//
+REPLACE BroadcastMessageMaster VALUES (p_bmId, p_typeName, p_msg, p_startDate, p_endDate, p_fName)//
 CREATE OR REPLACE PROCEDURE USP_GET_BroadcastMessageMaster(p_bmId INT)
-SELECT * FROM BroadcastMessageMaster WHERE p_bmId = 0 OR bmId = p_bmId ORDER BY startDate DESC//
+SELECT * FROM BroadcastMessageMaster WHERE p_bmId IN (0, bmId)//
 CREATE OR REPLACE PROCEDURE USP_DEL_BroadcastMessageMaster(p_bmId INT)
 DELETE FROM BroadcastMessageMaster WHERE bmId = p_bmId//
 DELIMITER ;

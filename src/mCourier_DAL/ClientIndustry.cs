@@ -10,5 +10,5 @@ namespace mCourier_DAL
         public virtual int USP_DEL_ClientIndustry(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
-    public partial class USP_SEL_ClientIndustry_Result { }
+    public partial class USP_SEL_ClientIndustry_Result { public int? CIId { get; set; } public string Industry { get; set; } }
 }

@@ -13,6 +13,10 @@ namespace mCourier_DAL
         public virtual int USP_INS_UPD_ClientTATSaveAs(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
-    public partial class USP_SEL_ClientTAT_Result { }
-    public partial class USP_SEL_ClientTATSummary_Result { }
+    public partial class USP_SEL_ClientTAT_Result
+    {
+        public int? ClTatId { get; set; } public int? BranchId { get; set; } public int? ClientId { get; set; } public int? CityId { get; set; } public string TatType { get; set; } public int? TatDays { get; set; } public int? TatHours { get; set; }
+        public string companyName { get; set; }
+    }
+    public partial class USP_SEL_ClientTATSummary_Result { public int? BranchId { get; set; } public int? ClientId { get; set; } public int? TotalCity { get; set; } }
 }

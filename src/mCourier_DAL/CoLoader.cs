@@ -9,8 +9,6 @@ namespace mCourier_DAL
         public virtual List<USP_SEL_CoLoader_Result> USP_SEL_CoLoader(params object[] parameters) => Query<USP_SEL_CoLoader_Result>(parameters);
     }
 
-    public partial class USP_SEL_CoLoader_Result
-    {
-        public int? BranchId { get; set; }
+    public partial class USP_SEL_CoLoader_Result { public int? clid { get; set; } public int? BranchId { get; set; } public string coLoaderName { get; set; } public string coType { get; set; } }
     }
 }

@@ -10,5 +10,5 @@ namespace mCourier_DAL
         public virtual int USP_DEL_DeliveryBoyMaster(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
-    public partial class USP_GET_DeliveryBoyMaster_Result { }
+    public partial class USP_GET_DeliveryBoyMaster_Result { public int? dbId { get; set; } public string dbType { get; set; } public int? branchID { get; set; } public string dbName { get; set; } public string mobileNo { get; set; } }
 }

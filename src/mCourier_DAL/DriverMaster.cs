@@ -10,5 +10,8 @@ namespace mCourier_DAL
         public virtual int USP_INS_UPD_DriverMaster(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
-    public partial class USP_SEL_DriverMaster_Result { }
+    public partial class USP_SEL_DriverMaster_Result
+    {
+        public int? DriverId { get; set; } public int? BranchId { get; set; } public string DriverName { get; set; } public string DriverMobileNo { get; set; } public string DriverAddress { get; set; } public bool? IsActive { get; set; }
+    }
 }

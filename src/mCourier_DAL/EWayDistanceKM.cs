@@ -10,5 +10,5 @@ namespace mCourier_DAL
         public virtual int USP_INS_UPD_EWayDistanceKM(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
-    public partial class USP_SEL_EWayDistanceKM_Result { }
+    public partial class USP_SEL_EWayDistanceKM_Result { public int? EWDisID { get; set; } public int? BranchId { get; set; } public int? CityId { get; set; } public int? DistanceKM { get; set; } }
 }

@@ -13,6 +13,9 @@ namespace mCourier_DAL
         public virtual int USP_DEL_ItemClientMaster(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
-    public partial class USP_SEL_ItemMaster_Result { }
-    public partial class USP_SEL_ItemClientMaster_Result { }
+    public partial class USP_SEL_ItemMaster_Result
+    {
+        public int? ItemId { get; set; } public string ItemName { get; set; } public string ItemCategory { get; set; } public decimal? ItemWTKgs { get; set; } public int? clientId { get; set; } public int? BranchId { get; set; }
+    }
+    public partial class USP_SEL_ItemClientMaster_Result { public int? ICId { get; set; } public int? ItemId { get; set; } public int? ClientId { get; set; } public int? branchId { get; set; } }
 }

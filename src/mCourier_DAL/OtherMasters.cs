@@ -19,8 +19,11 @@ namespace mCourier_DAL
         public virtual int USP_DEL_BroadcastMessageMaster(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
-    public partial class USP_GET_NoDeliveryReasonMaster_Result { }
-    public partial class USP_GET_ComplaintReasonMaster_Result { }
-    public partial class USP_GET_ConstantValueMaster_Result { }
-    public partial class USP_GET_BroadcastMessageMaster_Result { }
+    public partial class USP_GET_NoDeliveryReasonMaster_Result { public int? ndrId { get; set; } public string reason { get; set; } }
+    public partial class USP_GET_ComplaintReasonMaster_Result { public int? corId { get; set; } public string reason { get; set; } }
+    public partial class USP_GET_ConstantValueMaster_Result { public int? cvId { get; set; } public string pName { get; set; } public decimal? pValue { get; set; } }
+    public partial class USP_GET_BroadcastMessageMaster_Result
+    {
+        public int? bmId { get; set; } public string typeName { get; set; } public string msg { get; set; } public DateTime? startDate { get; set; } public DateTime? endDate { get; set; } public string fName { get; set; }
+    }
 }

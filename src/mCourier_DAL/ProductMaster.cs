@@ -10,5 +10,9 @@ namespace mCourier_DAL
         public virtual int USP_DEL_ProductMaster(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
-    public partial class USP_GET_ProductMaster_Result { }
+    public partial class USP_GET_ProductMaster_Result
+    {
+        public int? pID { get; set; } public string productName { get; set; } public string prefix { get; set; } public int? noOfDigit { get; set; } public string lastCN { get; set; } public bool? isBookingCompulsory { get; set; }
+        public bool? isActive { get; set; }
+    }
 }

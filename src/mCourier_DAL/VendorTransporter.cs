@@ -9,5 +9,5 @@ namespace mCourier_DAL
         public virtual List<USP_SEL_VendorTransporter_Result> USP_SEL_VendorTransporter(params object[] parameters) => Query<USP_SEL_VendorTransporter_Result>(parameters);
     }
 
-    public partial class USP_SEL_VendorTransporter_Result { }
+    public partial class USP_SEL_VendorTransporter_Result { public int? VTID { get; set; } public int? branchId { get; set; } public string TransporterName { get; set; } public string Location { get; set; } }
 }
