@@ -10,5 +10,4 @@ namespace mCourier_DAL
     }
 
     public partial class USP_SEL_CoLoader_Result { public int? clid { get; set; } public int? BranchId { get; set; } public string coLoaderName { get; set; } public string coType { get; set; } }
-    }
 }
