@@ -28,23 +28,29 @@ namespace mCourier_DAL
         public virtual List<USP_RPT_PODStatus_Result> USP_RPT_PODStatus(params object[] parameters) => Query<USP_RPT_PODStatus_Result>(parameters);
     }
 
-    public partial class USP_GET_BookingMaster_Result { }
-    public partial class USP_GET_BookingMasterIsConfirm_Result { }
-    public partial class USP_GET_BookingByCNote_Result
+    public partial class USP_GET_BookingMaster_Result : BookingMaster { }
+    public partial class USP_GET_BookingMasterIsConfirm_Result : BookingMaster { }
+    public partial class USP_GET_BookingByCNote_Result : BookingMaster { public int? SBBranchId { get; set; } }
+    public partial class USP_SEL_MAX_CNote_Result { public long? MaxCNote { get; set; } }
+    public partial class USP_SEL_MAX_SheetNo_Result { public long? MaxSheetNo { get; set; } }
+    public partial class USP_SEL_Booking_Details_Result : BookingDetails { }
+    public partial class USP_SEL_Booking_Details_ByGUID_Result : BookingDetails { }
+    public partial class USP_SEL_BookingDetailsByCNote_Result : BookingDetails { }
+    public partial class USP_SEL_BookingMasterByRefNo_Result : BookingMaster { }
+    public partial class USP_RPT_BookingReceipt_Result : BookingMaster { }
+    public partial class USP_GET_BookingByCNote_ForEdit_Result : BookingMaster { }
+    public partial class USP_SEL_PndBookingOutward_Result : BookingMaster { }
+    public partial class USP_RPT_PODStatus_Result : BookingMaster { }
+    public partial class BookingMaster
     {
-        public int? Destination { get; set; }
-        public int? SBBranchId { get; set; }
-        public string ConsignorMobile { get; set; }
+        public int? bID { get; set; } public DateTime? bookingdate { get; set; } public int? pID { get; set; } public string fullCNoteNo { get; set; } public string cNoteNo { get; set; }
+        public int? clientId { get; set; } public int? branchId { get; set; } public string consinorName { get; set; } public string ConsignorMobile { get; set; } public string consigneeName { get; set; }
+        public int? Destination { get; set; } public int? noOfPcs { get; set; } public decimal? netAmt { get; set; } public string sheetNo { get; set; } public string refNo { get; set; }
+        public bool? IsConfirm { get; set; } public string BranchName { get; set; } public string CityName { get; set; } public string HardCopy { get; set; }
     }
-    public partial class USP_SEL_MAX_CNote_Result { }
-    public partial class USP_SEL_MAX_SheetNo_Result { }
-    public partial class USP_SEL_Booking_Details_Result { }
-    public partial class USP_SEL_Booking_Details_ByGUID_Result { }
-    public partial class USP_SEL_BookingDetailsByCNote_Result { }
-    public partial class USP_SEL_BookingMasterByRefNo_Result { }
-    public partial class USP_RPT_BookingReceipt_Result { }
-    public partial class USP_GET_BookingByCNote_ForEdit_Result { }
-    public partial class USP_SEL_PndBookingOutward_Result { }
-    public partial class USP_SEL_BookingVolWtDetails_Result { }
-    public partial class USP_RPT_PODStatus_Result { }
+    public partial class BookingDetails
+    {
+        public long? bdid { get; set; } public int? bookingId { get; set; } public string pCNoteNo { get; set; } public string guid { get; set; } public string ItemName { get; set; } public decimal? BookingAmount { get; set; }
+    }
+    public partial class USP_SEL_BookingVolWtDetails_Result { public int? srNo { get; set; } public int? lenght { get; set; } public int? width { get; set; } public int? height { get; set; } public decimal? volWTKgs { get; set; } }
 }

@@ -26,12 +26,18 @@ namespace mCourier_DAL
         public virtual int USP_UPD_OFDOutward_VehicleNo(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
-    public partial class USP_SEL_BookingEWayBill_Result { }
-    public partial class USP_SEL_Last_APIHitLog_Result { }
-    public partial class USP_SEL_EWayBillForExtendValidity_Result { }
-    public partial class USP_RPT_APIHitLog_Result { }
-    public partial class USP_SEL_CNoteForGenConEWay_Result { }
-    public partial class USP_RPT_OGMConsolidatedEWayBill_Result { }
-    public partial class USP_SEL_CNoteForGenConEWay_ODF_Result { }
-    public partial class USP_RPT_OFDConsolidatedEWayBill_Result { }
+    public partial class USP_SEL_BookingEWayBill_Result : BookingEWayBill { }
+    public partial class USP_SEL_Last_APIHitLog_Result : APIHitLog { }
+    public partial class USP_SEL_EWayBillForExtendValidity_Result : BookingEWayBill { }
+    public partial class USP_RPT_APIHitLog_Result : APIHitLog { }
+    public partial class USP_SEL_CNoteForGenConEWay_Result : BookingEWayBill { }
+    public partial class USP_RPT_OGMConsolidatedEWayBill_Result : BookingEWayBill { }
+    public partial class USP_SEL_CNoteForGenConEWay_ODF_Result : BookingEWayBill { }
+    public partial class USP_RPT_OFDConsolidatedEWayBill_Result : BookingEWayBill { }
+    public partial class BookingEWayBill
+    {
+        public long? BEWId { get; set; } public int? BookingId { get; set; } public string EWayBillNo { get; set; } public DateTime? ExpiryDate { get; set; } public string InvoiceNo { get; set; }
+        public bool? SkipExt { get; set; } public string fullCNoteNo { get; set; } public string vehicleNo { get; set; } public string conEWBillNo { get; set; }
+    }
+    public partial class APIHitLog { public string APIName { get; set; } public string eWayNo { get; set; } public bool? IsSuccess { get; set; } public DateTime? HitDate { get; set; } }
 }
