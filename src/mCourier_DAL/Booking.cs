@@ -43,14 +43,14 @@ namespace mCourier_DAL
     public partial class USP_RPT_PODStatus_Result : BookingMaster { }
     public partial class BookingMaster
     {
-        public int? bID { get; set; } public DateTime? bookingdate { get; set; } public int? pID { get; set; } public string fullCNoteNo { get; set; } public string cNoteNo { get; set; }
-        public int? clientId { get; set; } public int? branchId { get; set; } public string consinorName { get; set; } public string ConsignorMobile { get; set; } public string consigneeName { get; set; }
-        public int? Destination { get; set; } public int? noOfPcs { get; set; } public decimal? netAmt { get; set; } public string sheetNo { get; set; } public string refNo { get; set; }
+        public int? bID { get; set; } public DateTime? bookingdate { get; set; } public string fullCNoteNo { get; set; }
+        public int? branchId { get; set; } public string ConsignorMobile { get; set; } public string consigneeName { get; set; }
+        public int? Destination { get; set; }
         public bool? IsConfirm { get; set; } public string BranchName { get; set; } public string CityName { get; set; } public string HardCopy { get; set; }
     }
     public partial class BookingDetails
     {
-        public long? bdid { get; set; } public int? bookingId { get; set; } public string pCNoteNo { get; set; } public string guid { get; set; } public string ItemName { get; set; } public decimal? BookingAmount { get; set; }
+        public long? bdid { get; set; } public string pCNoteNo { get; set; } public string ItemName { get; set; }
     }
-    public partial class USP_SEL_BookingVolWtDetails_Result { public int? srNo { get; set; } public int? lenght { get; set; } public int? width { get; set; } public int? height { get; set; } public decimal? volWTKgs { get; set; } }
+    public partial class USP_SEL_BookingVolWtDetails_Result { public int? srNo { get; set; } public int? lenght { get; set; } public int? height { get; set; } }
 }

@@ -37,7 +37,7 @@ namespace mCourier_DAL
     public partial class BookingEWayBill
     {
         public long? BEWId { get; set; } public int? BookingId { get; set; } public string EWayBillNo { get; set; } public DateTime? ExpiryDate { get; set; } public string InvoiceNo { get; set; }
-        public bool? SkipExt { get; set; } public string fullCNoteNo { get; set; } public string vehicleNo { get; set; } public string conEWBillNo { get; set; }
+         public string fullCNoteNo { get; set; } public string vehicleNo { get; set; } public string conEWBillNo { get; set; }
     }
-    public partial class APIHitLog { public string APIName { get; set; } public string eWayNo { get; set; } public bool? IsSuccess { get; set; } public DateTime? HitDate { get; set; } }
+    public partial class APIHitLog { public string eWayNo { get; set; } }
 }

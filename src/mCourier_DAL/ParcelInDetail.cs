@@ -12,7 +12,7 @@ namespace mCourier_DAL
 
     public partial class USP_SEL_ParcelInDetail_Result
     {
-        public int? pidId { get; set; } public DateTime? piddate { get; set; } public string fullCNoteNo { get; set; } public int? bId { get; set; } public int? originalBranchId { get; set; }
-        public int? noOfPcs { get; set; } public decimal? ToPayAmount { get; set; } public bool? IsFullParcelIn { get; set; }
+        public int? pidId { get; set; } public string fullCNoteNo { get; set; } public int? bId { get; set; }
+        public int? noOfPcs { get; set; }
     }
 }
