@@ -38,22 +38,53 @@ namespace mCourier_DAL
         public virtual List<USP_SEL_UsedCNote_Result> USP_SEL_UsedCNote(params object[] parameters) => Query<USP_SEL_UsedCNote_Result>(parameters);
     }
 
-    public partial class USP_GET_CNoteIncoming_Result { }
-    public partial class USP_GET_CNoteAlloteBranch_Result { }
-    public partial class USP_GET_CNoteAlloteRegion_Result { }
-    public partial class USP_CHK_CNote_Incoming_Result { }
-    public partial class USP_CHK_CNote_AlloteBranch_Result { }
-    public partial class USP_CHK_CNote_AlloteRegion_Result { }
-    public partial class USP_GET_BranchCNote_Result { }
-    public partial class USP_GET_BranchCNoteReceivedList_Result { }
-    public partial class USP_GET_RegionCNote_Result { }
-    public partial class USP_GET_ZoneCNote_Result { }
-    public partial class USP_GET_RegionCNoteReceivedList_Result { }
-    public partial class USP_GET_ZoneCNoteReceivedList_Result { }
-    public partial class USP_GET_CNoteAlloteParty_Result { }
-    public partial class USP_CHK_CNote_AlloteParty_Result { }
-    public partial class USP_GET_CNoteBlockSeries_Result { }
-    public partial class USP_CHK_CNote_Block_Result { }
-    public partial class USP_CHK_Validate_Allotment_Result { }
-    public partial class USP_SEL_UsedCNote_Result { }
+    public partial class USP_GET_CNoteIncoming_Result : CNoteIncoming { }
+    public partial class USP_GET_CNoteAlloteBranch_Result : CNoteAlloteBranch { }
+    public partial class USP_GET_CNoteAlloteRegion_Result : CNoteAlloteRegion { }
+    public partial class USP_CHK_CNote_Incoming_Result : CNoteIncoming { }
+    public partial class USP_CHK_CNote_AlloteBranch_Result : CNoteAlloteBranch { }
+    public partial class USP_CHK_CNote_AlloteRegion_Result : CNoteAlloteRegion { }
+    public partial class USP_GET_BranchCNote_Result : CNoteAlloteBranch { }
+    public partial class USP_GET_BranchCNoteReceivedList_Result : CNoteAlloteBranch { }
+    public partial class USP_GET_RegionCNote_Result : CNoteAlloteRegion { }
+    public partial class USP_GET_ZoneCNote_Result : CNoteAlloteRegion { }
+    public partial class USP_GET_RegionCNoteReceivedList_Result : CNoteAlloteRegion { }
+    public partial class USP_GET_ZoneCNoteReceivedList_Result : CNoteAlloteRegion { }
+    public partial class USP_GET_CNoteAlloteParty_Result : CNoteAlloteParty { }
+    public partial class USP_CHK_CNote_AlloteParty_Result : CNoteAlloteParty { }
+    public partial class USP_GET_CNoteBlockSeries_Result : CNoteBlockSeries { }
+    public partial class USP_CHK_CNote_Block_Result : CNoteBlockSeries { }
+    public partial class USP_CHK_Validate_Allotment_Result : CNoteAlloteBranch { }
+    public partial class USP_SEL_UsedCNote_Result : BookingMaster { }
+    public partial class BookingMaster { }
+    // the columns the series tables share
+    public partial class CNoteSeries
+    {
+        public int? productId { get; set; } public int? branchId { get; set; } public string prefix { get; set; } public long? startNo { get; set; }
+        public long? endNo { get; set; } public decimal? qty { get; set; } public bool? status { get; set; } public string remarks { get; set; }
+        public bool? isReceived { get; set; } public int? receivedBy { get; set; }
+    }
+    public partial class CNoteIncoming : CNoteSeries
+    {
+        public int? cNoteId { get; set; } public DateTime? cNoteDate { get; set; } public int? blockedBy { get; set; }
+    }
+    public partial class CNoteAlloteBranch : CNoteSeries
+    {
+        public int? cNoteBId { get; set; } public int? toPrintId { get; set; } public int? clientId { get; set; } public DateTime? cNoteBDate { get; set; }
+        public int? billingDone { get; set; } public int? expiredDays { get; set; }
+    }
+    public partial class CNoteAlloteRegion : CNoteSeries
+    {
+        public int? cNoteRId { get; set; } public int? regionId { get; set; } public DateTime? cNoteRDate { get; set; }
+    }
+    public partial class CNoteAlloteParty : CNoteSeries
+    {
+        public int? cNotePId { get; set; } public int? clientId { get; set; } public int? dbId { get; set; } public string alloteType { get; set; }
+        public DateTime? cNotePDate { get; set; } public string employeeName { get; set; } public string paymentMode { get; set; } public decimal? amount { get; set; }
+        public DateTime? receiveDate { get; set; } public decimal? receiveAmount { get; set; } public bool? isDocCNote { get; set; } public DateTime? ExpiryDate { get; set; }
+    }
+    public partial class CNoteBlockSeries : CNoteSeries
+    {
+        public int? cnBlockId { get; set; } public DateTime? cNBlockDate { get; set; }
+    }
 }
