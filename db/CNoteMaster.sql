@@ -14,7 +14,7 @@ CREATE OR REPLACE FUNCTION CNoteDateIn(d DATETIME,f VARCHAR(20),t VARCHAR(20)) R
 CREATE OR REPLACE PROCEDURE USP_INS_UPD_CNoteIncoming(p_cNoteId INT,p_productId INT,p_cNoteDate DATETIME,p_prefix TEXT,p_startNo BIGINT,p_endNo BIGINT,p_qty DEC(18,2),
 p_status BOOL,p_remarks TEXT,p_blockedBy INT,p_userID INT)
 REPLACE CNoteIncoming VALUES (p_cNoteId,p_productId,p_cNoteDate,p_prefix,p_startNo,p_endNo,p_qty,p_status,p_remarks,p_blockedBy,p_userID)//
-CREATE OR REPLACE PROCEDURE USP_GET_CNoteIncoming(p_cNoteId INT,p_productId INT,p_fromDate VARCHAR(20),p_toDate VARCHAR(20),p_startNo VARCHAR(20),p_endNo VARCHAR(20))
+CREATE OR REPLACE PROCEDURE USP_GET_CNoteIncoming(p_cNoteId INT,p_productId INT,p_fromDate VARCHAR(20),p_toDate VARCHAR(20),p_startNo TEXT,p_endNo TEXT)
 SELECT * FROM CNoteIncoming WHERE p_cNoteId IN(0,cNoteId) AND p_productId IN(0,productId) AND CNoteDateIn(cNoteDate,p_fromDate,p_toDate)
 AND (p_startNo='' OR endNo>=p_startNo) AND (p_endNo='' OR startNo<=p_endNo)//
 CREATE OR REPLACE PROCEDURE USP_DEL_CNoteIncoming(p_cNoteID INT)
@@ -25,7 +25,7 @@ CREATE OR REPLACE PROCEDURE USP_INS_UPD_CNoteAlloteBranch(p_cNoteBId INT,p_branc
 p_startNo BIGINT,p_endNo BIGINT,p_qty DEC(18,2),p_billingDone INT,p_expiredDays INT,p_status BOOL,p_remarks TEXT,p_userID INT)
 REPLACE CNoteAlloteBranch SELECT p_cNoteBId,p_branchId,p_toPrintId,p_clientId,p_productId,p_cNoteBDate,p_prefix,p_startNo,p_endNo,p_qty,p_billingDone,p_expiredDays,
 p_status,p_remarks,p_userID,IFNULL(MAX(isReceived),0),MAX(receivedBy) FROM CNoteAlloteBranch WHERE cNoteBId=p_cNoteBId//
-CREATE OR REPLACE PROCEDURE USP_GET_CNoteAlloteBranch(p_cNoteBId INT,p_branchId INT,p_productId INT,p_fromDate VARCHAR(20),p_toDate VARCHAR(20),p_startNo VARCHAR(20),p_endNo VARCHAR(20))
+CREATE OR REPLACE PROCEDURE USP_GET_CNoteAlloteBranch(p_cNoteBId INT,p_branchId INT,p_productId INT,p_fromDate VARCHAR(20),p_toDate VARCHAR(20),p_startNo TEXT,p_endNo TEXT)
 SELECT * FROM CNoteAlloteBranch WHERE p_cNoteBId IN(0,cNoteBId) AND p_branchId IN(0,branchId) AND p_productId IN(0,productId)
 AND CNoteDateIn(cNoteBDate,p_fromDate,p_toDate) AND (p_startNo='' OR endNo>=p_startNo) AND (p_endNo='' OR startNo<=p_endNo)//
 CREATE OR REPLACE PROCEDURE USP_UPD_CNoteBranchRemarks(p_cnoteBId INT,p_remarks TEXT,p_status BOOL)
@@ -45,7 +45,7 @@ CREATE OR REPLACE PROCEDURE USP_INS_UPD_CNoteAlloteRegion(p_cNoteRId INT,p_regio
 p_qty DEC(18,2),p_status BOOL,p_userID INT)
 REPLACE CNoteAlloteRegion SELECT p_cNoteRId,p_regionId,p_productId,p_cNoteRDate,p_prefix,p_startNo,p_endNo,p_qty,p_status,p_userID,IFNULL(MAX(isReceived),0),MAX(receivedBy)
 FROM CNoteAlloteRegion WHERE cNoteRId=p_cNoteRId//
-CREATE OR REPLACE PROCEDURE USP_GET_CNoteAlloteRegion(p_cNoteRId INT,p_regionId INT,p_productId INT,p_fromDate VARCHAR(20),p_toDate VARCHAR(20),p_startNo VARCHAR(20),p_endNo VARCHAR(20))
+CREATE OR REPLACE PROCEDURE USP_GET_CNoteAlloteRegion(p_cNoteRId INT,p_regionId INT,p_productId INT,p_fromDate VARCHAR(20),p_toDate VARCHAR(20),p_startNo TEXT,p_endNo TEXT)
 SELECT * FROM CNoteAlloteRegion WHERE p_cNoteRId IN(0,cNoteRId) AND p_regionId IN(0,regionId) AND p_productId IN(0,productId)
 AND CNoteDateIn(cNoteRDate,p_fromDate,p_toDate) AND (p_startNo='' OR endNo>=p_startNo) AND (p_endNo='' OR startNo<=p_endNo)//
 CREATE OR REPLACE PROCEDURE USP_DEL_CNoteAlloteRegion(p_cNoteRID INT)
@@ -68,7 +68,7 @@ p_employeeName TEXT,p_prefix TEXT,p_startNo BIGINT,p_endNo BIGINT,p_qty DEC(18,2
 p_receiveAmount DEC(18,2),p_remarks TEXT,p_isDocCNote BOOL,p_ExpiryDate DATETIME,p_userID INT)
 REPLACE CNoteAlloteParty VALUES (p_cNotePId,p_branchId,p_productId,p_clientId,p_dbId,p_alloteType,p_cNotePDate,p_employeeName,p_prefix,p_startNo,p_endNo,p_qty,
 p_paymentMode,p_amount,p_receiveDate,p_receiveAmount,p_remarks,p_isDocCNote,p_ExpiryDate,p_userID)//
-CREATE OR REPLACE PROCEDURE USP_GET_CNoteAlloteParty(p_cNotePId INT,p_branchId INT,p_clientId INT,p_productId INT,p_fromDate VARCHAR(20),p_toDate VARCHAR(20),p_from VARCHAR(20),p_to VARCHAR(20))
+CREATE OR REPLACE PROCEDURE USP_GET_CNoteAlloteParty(p_cNotePId INT,p_branchId INT,p_clientId INT,p_productId INT,p_fromDate VARCHAR(20),p_toDate VARCHAR(20),p_from TEXT,p_to TEXT)
 SELECT * FROM CNoteAlloteParty WHERE p_cNotePId IN(0,cNotePId) AND p_branchId IN(0,branchId) AND p_clientId IN(0,clientId) AND p_productId IN(0,productId)
 AND CNoteDateIn(cNotePDate,p_fromDate,p_toDate) AND (p_from='' OR endNo>=p_from) AND (p_to='' OR startNo<=p_to)//
 CREATE OR REPLACE PROCEDURE USP_CHK_CNote_AlloteParty(p_prefix TEXT,p_startNo BIGINT,p_endNo BIGINT)
@@ -78,7 +78,7 @@ DELETE FROM CNoteAlloteParty WHERE cNotePId=p_cNotePId//
 CREATE OR REPLACE PROCEDURE USP_INS_UPD_CNoteBlockSeries(p_cnBlockId INT,p_cNBlockDate DATETIME,p_branchId INT,p_productId INT,p_prefix TEXT,p_startNo BIGINT,p_endNo BIGINT,
 p_qty DEC(18,2),p_remarks TEXT,p_userID INT)
 REPLACE CNoteBlockSeries VALUES (p_cnBlockId,p_cNBlockDate,p_branchId,p_productId,p_prefix,p_startNo,p_endNo,p_qty,p_remarks,p_userID)//
-CREATE OR REPLACE PROCEDURE USP_GET_CNoteBlockSeries(p_cNBlockId INT,p_branchId INT,p_productId INT,p_fromDate VARCHAR(20),p_toDate VARCHAR(20),p_startNo VARCHAR(20),p_endNo VARCHAR(20))
+CREATE OR REPLACE PROCEDURE USP_GET_CNoteBlockSeries(p_cNBlockId INT,p_branchId INT,p_productId INT,p_fromDate VARCHAR(20),p_toDate VARCHAR(20),p_startNo TEXT,p_endNo TEXT)
 SELECT * FROM CNoteBlockSeries WHERE p_cNBlockId IN(0,cnBlockId) AND p_branchId IN(0,branchId) AND p_productId IN(0,productId)
 AND CNoteDateIn(cNBlockDate,p_fromDate,p_toDate) AND (p_startNo='' OR endNo>=p_startNo) AND (p_endNo='' OR startNo<=p_endNo)//
 CREATE OR REPLACE PROCEDURE USP_DEL_cNoteBlockSeries(p_CNBlockId INT)

@@ -57,12 +57,10 @@ namespace mCourier_DAL
     public partial class USP_CHK_Validate_Allotment_Result : CNoteAlloteBranch { }
     public partial class USP_SEL_UsedCNote_Result : BookingMaster { }
     public partial class BookingMaster { }
-    // the columns the series tables share
     public partial class CNoteSeries
     {
-        public int? productId { get; set; } public int? branchId { get; set; } public string prefix { get; set; } public long? startNo { get; set; }
-        public long? endNo { get; set; } public decimal? qty { get; set; } public bool? status { get; set; } public string remarks { get; set; }
-        public bool? isReceived { get; set; } public int? receivedBy { get; set; }
+        public int? productId { get; set; } public int? branchId { get; set; } public string prefix { get; set; } public long? startNo { get; set; } public long? endNo { get; set; }
+        public decimal? qty { get; set; } public bool? status { get; set; } public string remarks { get; set; } public bool? isReceived { get; set; } public int? receivedBy { get; set; }
     }
     public partial class CNoteIncoming : CNoteSeries
     {
@@ -70,8 +68,8 @@ namespace mCourier_DAL
     }
     public partial class CNoteAlloteBranch : CNoteSeries
     {
-        public int? cNoteBId { get; set; } public int? toPrintId { get; set; } public int? clientId { get; set; } public DateTime? cNoteBDate { get; set; }
-        public int? billingDone { get; set; } public int? expiredDays { get; set; }
+        public int? cNoteBId { get; set; } public int? toPrintId { get; set; } public int? clientId { get; set; } public DateTime? cNoteBDate { get; set; } public int? billingDone { get; set; }
+        public int? expiredDays { get; set; }
     }
     public partial class CNoteAlloteRegion : CNoteSeries
     {
@@ -79,9 +77,9 @@ namespace mCourier_DAL
     }
     public partial class CNoteAlloteParty : CNoteSeries
     {
-        public int? cNotePId { get; set; } public int? clientId { get; set; } public int? dbId { get; set; } public string alloteType { get; set; }
-        public DateTime? cNotePDate { get; set; } public string employeeName { get; set; } public string paymentMode { get; set; } public decimal? amount { get; set; }
-        public DateTime? receiveDate { get; set; } public decimal? receiveAmount { get; set; } public bool? isDocCNote { get; set; } public DateTime? ExpiryDate { get; set; }
+        public int? cNotePId { get; set; } public int? clientId { get; set; } public int? dbId { get; set; } public string alloteType { get; set; } public DateTime? cNotePDate { get; set; }
+        public string employeeName { get; set; } public string paymentMode { get; set; } public decimal? amount { get; set; } public DateTime? receiveDate { get; set; }
+        public decimal? receiveAmount { get; set; } public bool? isDocCNote { get; set; } public DateTime? ExpiryDate { get; set; }
     }
     public partial class CNoteBlockSeries : CNoteSeries
     {

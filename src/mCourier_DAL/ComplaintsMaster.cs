@@ -20,12 +20,11 @@ namespace mCourier_DAL
     public partial class USP_SEL_ComplaintMaster_Result : ComplaintsMaster { }
     public partial class ComplaintsMaster
     {
-        public int? cID { get; set; } public string sourceType { get; set; } public int? comByBranchId { get; set; } public string cNO { get; set; }
-        public DateTime? cDate { get; set; } public DateTime? bDate { get; set; } public string typeName { get; set; } public string cNoteNo { get; set; }
-        public int? branchId { get; set; } public int? forwardedTo { get; set; } public string ConsignorName { get; set; } public string ConsignorAdd { get; set; }
-        public string ConsignorContact { get; set; } public string ConsignorEmail { get; set; } public string consigneeName { get; set; } public string consigneeAdd { get; set; }
-        public string consigneeContact { get; set; } public string consigneeEmail { get; set; } public int? corId { get; set; } public string feedback { get; set; }
-        public string lastPriority { get; set; } public string lastFeedback { get; set; } public string status { get; set; }
+        public int? cID { get; set; } public string sourceType { get; set; } public int? comByBranchId { get; set; } public string cNO { get; set; } public DateTime? cDate { get; set; }
+        public DateTime? bDate { get; set; } public string typeName { get; set; } public string cNoteNo { get; set; } public int? branchId { get; set; } public int? forwardedTo { get; set; }
+        public string ConsignorName { get; set; } public string ConsignorAdd { get; set; } public string ConsignorContact { get; set; } public string ConsignorEmail { get; set; }
+        public string consigneeName { get; set; } public string consigneeAdd { get; set; } public string consigneeContact { get; set; } public string consigneeEmail { get; set; }
+        public int? corId { get; set; } public string feedback { get; set; } public string lastPriority { get; set; } public string lastFeedback { get; set; } public string status { get; set; }
     }
     public partial class ComplaintsHistory
     {
