@@ -15,8 +15,16 @@ namespace mCourier_DAL
         public virtual List<USP_CHK_BagInward_Result> USP_CHK_BagInward(params object[] parameters) => Query<USP_CHK_BagInward_Result>(parameters);
     }
 
-    public partial class USP_SEL_PND_BagInward_Result { }
-    public partial class USP_SEL_PND_BagInwardByID_Result { }
-    public partial class USP_SEL_BagInwardDetails_Result { }
-    public partial class USP_CHK_BagInward_Result { }
+    public partial class USP_SEL_PND_BagInward_Result : BagForwardTrack { }
+    public partial class USP_SEL_PND_BagInwardByID_Result : BagForwardTrack { }
+    public partial class USP_SEL_BagInwardDetails_Result : BagInwardDetails
+    {
+        public int? branchID {get;set;} public DateTime? recDate {get;set;}
+    }
+    public partial class USP_CHK_BagInward_Result : BagInwardDetails { }
+    public partial class BagInwardDetails
+    {
+        public long? bagIDID {get;set;} public long? bagIMID {get;set;} public int? ogmBFMID {get;set;} public string bagNo {get;set;}
+        public string recStatus {get;set;} public decimal? recWt {get;set;}
+    }
 }

@@ -19,11 +19,19 @@ namespace mCourier_DAL
         public virtual List<USP_CHK_OGMBagForward_Result> USP_CHK_OGMBagForward(params object[] parameters) => Query<USP_CHK_OGMBagForward_Result>(parameters);
     }
 
-    public partial class USP_SEL_OGMBAGForwardMaster_Result { }
-    public partial class USP_SEL_OGMBAGForwardDetails_Result { }
-    public partial class USP_SEL_MAX_BAGForwardNo_Result { }
-    public partial class USP_CHK_BagForward_Result { }
-    public partial class USP_SEL_BagNoTracking_Result { }
-    public partial class USP_SEL_BagForwardTracking_Result { }
-    public partial class USP_CHK_OGMBagForward_Result { }
+    public partial class USP_SEL_OGMBAGForwardMaster_Result : OGMBagForwardMaster { }
+    public partial class USP_SEL_OGMBAGForwardDetails_Result : OGMBagForwardDetails { }
+    public partial class USP_SEL_MAX_BAGForwardNo_Result { public long? maxNo {get;set;} }
+    public partial class USP_CHK_BagForward_Result : OGMBagForwardDetails { }
+    public partial class USP_SEL_BagNoTracking_Result : BagForwardTrack { }
+    public partial class USP_SEL_BagForwardTracking_Result : BagForwardTrack { }
+    public partial class USP_CHK_OGMBagForward_Result : OGMBagForwardDetails { }
+    public partial class OGMBagForwardMaster : BagManifest { public int? bagFMId {get;set;} public string bagFNo {get;set;} }
+    public partial class OGMBagForwardDetails : BagManifestBag { public long? bagFDID {get;set;} public int? bagFMID {get;set;} }
+    public partial class BagForwardTrack : OGMBagForwardDetails
+    {
+        public string bagFNo {get;set;} public string recStatus {get;set;}
+        public DateTime? outwardDate {get;set;} public int? branchId {get;set;} public int? forwardTo {get;set;} public long? bagIDID {get;set;}
+        public decimal? recWt {get;set;}
+    }
 }
