@@ -20,13 +20,17 @@ namespace mCourier_DAL
         public virtual int USP_UPD_PODDownloadCurRec(params object[] parameters) => ExecuteNoCount(parameters);
         public virtual List<USP_SEL_POD_DownloadRequest_Result> USP_SEL_POD_DownloadRequest(params object[] parameters) => Query<USP_SEL_POD_DownloadRequest_Result>(parameters);
     }
-
-    public partial class USP_SEL_PODDrsMaster_Result { }
-    public partial class USP_SEL_MAX_PODDrsNo_Result { }
-    public partial class USP_GET_PODDrs_Result { }
-    public partial class USP_GET_BookingByClientID_Result { }
-    public partial class USP_RPT_PODDrs_Result { }
-    public partial class USP_SEL_PODDrsByCNoteNo_Result { }
-    public partial class USP_SEL_POD_Download_Result { }
-    public partial class USP_SEL_POD_DownloadRequest_Result { }
+    public partial class PODDrsMaster { public int? PODDrsId{get;set;} public int? branchId{get;set;} public DateTime? DrsDate{get;set;} public string DrsNo{get;set;} public int? DBId{get;set;}
+        public int? ClientId{get;set;} public decimal? TotalWt{get;set;} public int? TotalPcs{get;set;} public decimal? TotalToPayAmt{get;set;} public int? TotalCNote{get;set;} }
+    public partial class PODDrsDetail { public int? PODDrsDid{get;set;} public int? PODDrsId{get;set;} public int? srNo{get;set;} public string CNoteNo{get;set;} public string FullCNoteNo{get;set;}
+        public int? BookingId{get;set;} }
+    public partial class USP_SEL_PODDrsMaster_Result : PODDrsMaster { }
+    public partial class USP_SEL_MAX_PODDrsNo_Result { public long? MaxNo{get;set;} }
+    public partial class USP_GET_PODDrs_Result : PODDrsMaster { }
+    public partial class USP_GET_BookingByClientID_Result : BookingMaster { }
+    public partial class USP_RPT_PODDrs_Result : PODDrsDetail { public string DrsNo{get;set;} public DateTime? DrsDate{get;set;} }
+    public partial class USP_SEL_PODDrsByCNoteNo_Result : USP_RPT_PODDrs_Result { }
+    public partial class USP_SEL_POD_Download_Result : BookingMaster { public string PODFileName{get;set;} }
+    public partial class USP_SEL_POD_DownloadRequest_Result { public int? DRId{get;set;} public string PODDownloadFile{get;set;} public int? TotalRec{get;set;} public int? CurrRec{get;set;}
+        public int? Status{get;set;} }
 }
