@@ -44,7 +44,7 @@ CREATE OR REPLACE PROCEDURE USP_DEL_OutForDelivery(p_odId INT)
 DELETE m,d FROM OutForDeliveryMaster m LEFT JOIN OutForDeliveryDetails d USING(odId) WHERE m.odId=p_odId//
 CREATE OR REPLACE PROCEDURE USP_UPD_OutForDeliveryIsConfirm(p_odId INT,p_isConfirm BOOL)
 UPDATE OutForDeliveryMaster SET IsConfirm=p_isConfirm WHERE odId=p_odId//
-CREATE OR REPLACE PROCEDURE USP_SEL_MAX_OutForDeliveryNo(p_prefix VARCHAR(10))
+CREATE OR REPLACE PROCEDURE USP_SEL_MAX_OutForDeliveryNo(p_prefix VARCHAR(50))
 SELECT IFNULL(MAX(SUBSTR(drsNo,LENGTH(p_prefix)+1)+0),0)+1 AS MaxNo FROM OutForDeliveryMaster WHERE drsNo LIKE CONCAT(p_prefix,'%')//
 CREATE OR REPLACE PROCEDURE USP_DEL_OutForDeliveryDetails(p_oddid INT)
 DELETE FROM OutForDeliveryDetails WHERE oddId=p_oddid//
@@ -53,7 +53,7 @@ SELECT * FROM BookingMaster WHERE fullCNoteNo=p_cNoteNo//
 CREATE OR REPLACE PROCEDURE USP_RPT_DRSPrint(p_ODID INT)
 SELECT * FROM OutForDeliveryMaster JOIN OutForDeliveryDetails USING(odId) WHERE odId=p_ODID//
 CREATE OR REPLACE PROCEDURE USP_SEL_RunsheetFiles(p_odid INT)
-SELECT * FROM RunSheetFile WHERE odid=p_odid//
+SELECT * FROM RunSheetFile WHERE odid=p_odid ORDER BY pageNo//
 CREATE OR REPLACE PROCEDURE USP_UPD_RunSheet(p_oddid INT,p_delStatus VARCHAR(50),p_actReceiverName VARCHAR(100),p_recContactNo VARCHAR(20),p_recAmount DECIMAL(18,2),
 p_mode VARCHAR(20),p_uploadPOD BOOL,p_userID INT,p_isLastRec BOOL)
 UPDATE OutForDeliveryDetails SET delStatus=p_delStatus,actReceiverName=p_actReceiverName,recContactNo=p_recContactNo,

@@ -20,7 +20,7 @@ CREATE OR REPLACE PROCEDURE USP_DEL_RTO(p_rtomId INT)
 DELETE m,d FROM RTOMaster m LEFT JOIN RTODetails d USING(rtomId) WHERE m.rtomId=p_rtomId//
 CREATE OR REPLACE PROCEDURE USP_DEL_RTODetail(p_rtoDId INT)
 DELETE FROM RTODetails WHERE rtodId=p_rtoDId//
-CREATE OR REPLACE PROCEDURE USP_SEL_MAX_RTONo(p_prefix VARCHAR(10))
+CREATE OR REPLACE PROCEDURE USP_SEL_MAX_RTONo(p_prefix VARCHAR(50))
 SELECT IFNULL(MAX(SUBSTR(manifestNo,LENGTH(p_prefix)+1)+0),0)+1 AS MaxNo FROM RTOMaster WHERE manifestNo LIKE CONCAT(p_prefix,'%')//
 CREATE OR REPLACE PROCEDURE USP_SEL_RTOMaster(p_branchID INT,p_fromDate VARCHAR(20),p_toDate VARCHAR(20),p_forwardedTo INT,p_agentName VARCHAR(100),p_outwardType VARCHAR(20))
 SELECT * FROM RTOMaster WHERE p_branchID IN (0,branchID) AND (p_fromDate='' OR outwarddate>=p_fromDate) AND (p_toDate='' OR outwarddate<p_toDate+INTERVAL 1 DAY)
