@@ -15,8 +15,17 @@ namespace mCourier_DAL
         public virtual int USP_DEL_DelStatement(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
-    public partial class USP_GET_DelStaMaster_Result { }
-    public partial class USP_SEL_MAX_DelStaNo_Result { }
-    public partial class USP_GET_DelStaReceive_Result { }
-    public partial class USP_GET_DelStaPay_Result { }
+    public partial class USP_GET_DelStaMaster_Result
+    {
+        public int? dsmId { get; set; } public string typeId { get; set; } public string dsmTypeId { get; set; } public string dsmNo { get; set; }
+        public DateTime? dsmDate { get; set; } public DateTime? fromDate { get; set; } public DateTime? toDate { get; set; }
+        public decimal? totalAmt { get; set; } public decimal? adjAmt { get; set; } public decimal? netAmt { get; set; } public int? branchId { get; set; }
+        public int? billingId { get; set; } public string branchName { get; set; }
+    }
+    public partial class USP_SEL_MAX_DelStaNo_Result
+    {
+        public string MaxDSMNo { get; set; }
+    }
+    public partial class USP_GET_DelStaReceive_Result : USP_GET_InvoiceDetailsFromBranch_Result { }
+    public partial class USP_GET_DelStaPay_Result : USP_GET_InvoiceDetailsFromBranch_Result { }
 }
