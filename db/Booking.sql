@@ -27,7 +27,7 @@ CALL USP_GET_BookingMaster(p_bookingId,0,0,'','',0,'',0,'','',0)//
 CREATE OR REPLACE PROCEDURE USP_GET_BookingByCNote_ForEdit(p_fullCNoteNo TEXT,p_branchId INT)
 CALL USP_GET_BookingMaster(0,p_branchId,0,'','',0,'',0,p_fullCNoteNo,'',0)//
 CREATE OR REPLACE PROCEDURE USP_SEL_PndBookingOutward(p_cNoteNo TEXT,p_branchId INT)
-SELECT * FROM BookingMaster WHERE p_cNoteNo IN('',fullCNoteNo) AND p_branchId IN(0,branchId) AND fullCNoteNo NOT IN(SELECT fullCNoteNo FROM OGMOutwardDetails)//
+SELECT * FROM BookingMaster WHERE p_cNoteNo IN('',fullCNoteNo) AND p_branchId IN(0,branchId) AND fullCNoteNo NOT IN(SELECT fullCNoteNo FROM OGMOutwardDetails WHERE fullCNoteNo>"")//
 CREATE OR REPLACE PROCEDURE USP_RPT_PODStatus(p_fromDate TEXT,p_toDate TEXT,p_branchId INT,p_clientId INT,p_hardCopy TEXT,p_destination INT)
 SELECT b.*,PODFileName,HardCopy FROM BookingMaster b LEFT JOIN PODFile p ON p.cNoteNo=fullCNoteNo WHERE (p_fromDate='' OR DATE(bookingdate)>=p_fromDate) AND (p_toDate='' OR DATE(bookingdate)<=p_toDate)
 AND p_branchId IN(0,branchId) AND p_clientId IN(0,clientId) AND p_hardCopy IN('','All',HardCopy) AND p_destination IN(0,destination)//
