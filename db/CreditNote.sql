@@ -13,4 +13,6 @@ CREATE OR REPLACE PROCEDURE USP_GET_CreditNoteMaster(p_cnId INT, p_branchId INT,
 SELECT * FROM CreditNoteMaster WHERE p_cnId IN(0,cnId) AND p_branchId IN(0,branchId) AND p_cnType IN('','All',billFrom) AND p_branchType IN('','All',branchType) AND p_billingId IN(0,billingId) AND fnBillPeriod(cnDate,p_fromDate,p_toDate)//
 CREATE OR REPLACE PROCEDURE USP_UPD_CreditNoteIRN(p_cnID INT, p_ackNo VARCHAR(50), p_IRN VARCHAR(100), p_dtAck DATETIME, p_signedQRCode TEXT, p_userId INT)
 UPDATE CreditNoteMaster SET ackNo=p_ackNo, IRN=p_IRN, dtAck=p_dtAck, signedQRCode=p_signedQRCode WHERE cnId=p_cnID//
+CREATE OR REPLACE PROCEDURE USP_DEL_CreditNote(p_cnId INT)
+DELETE m, d FROM CreditNoteMaster m LEFT JOIN CreditNoteDetails d USING(cnId) WHERE cnId=p_cnId//
 DELIMITER ;

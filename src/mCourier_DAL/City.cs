@@ -13,6 +13,8 @@ namespace mCourier_DAL
 
     public partial class FindCityMa_sp_Result
     {
-        public string CityName { get; set; }
+        public int? cityID { get; set; } public int? countryID { get; set; } public int? stateID { get; set; } public string CityName { get; set; }
+        public bool? status { get; set; } public int? distID { get; set; } public int? hCity { get; set; } public string category { get; set; }
+        public string cityCode { get; set; } public string stateName { get; set; } public string distName { get; set; }
     }
 }

@@ -11,5 +11,8 @@ namespace mCourier_DAL
         public virtual int USP_DEL_CountryMaster(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
-    public partial class FindCountryMa_sp_Result { }
+    public partial class FindCountryMa_sp_Result
+    {
+        public int? countryID { get; set; } public string countryName { get; set; }
+    }
 }

@@ -11,5 +11,8 @@ namespace mCourier_DAL
         public virtual int USP_DEL_DistrictMaster(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
-    public partial class FindDistrictMa_sp_Result { }
+    public partial class FindDistrictMa_sp_Result
+    {
+        public int? distID { get; set; } public string distName { get; set; } public int? stateID { get; set; } public string stateName { get; set; }
+    }
 }

@@ -9,5 +9,10 @@ namespace mCourier_DAL
         public virtual List<USP_SEL_Notification_Result> USP_SEL_Notification(params object[] parameters) => Query<USP_SEL_Notification_Result>(parameters);
     }
 
-    public partial class USP_SEL_Notification_Result { }
+    public partial class USP_SEL_Notification_Result
+    {
+        public long? nId { get; set; } public string userId { get; set; } public string CNoteNo { get; set; } public string BranchName { get; set; }
+        public string tranType { get; set; } public string manifestNo { get; set; } public string destination { get; set; } public string status { get; set; }
+        public string remarks { get; set; } public int? entryBy { get; set; } public DateTime? EntryDate { get; set; }
+    }
 }

@@ -53,5 +53,4 @@ namespace mCourier_DAL
     public partial class USP_Get_OutforDeliveryDetailByCNoteNo_Result : USP_SEL_OutForDeliveryDetails_Result { }
     public partial class USP_SEL_PODFiles_Result : PODFile { }
     public partial class USP_SEL_PODFileByCNote_Result : PODFile { }
-    public partial class BookingMaster { }
 }

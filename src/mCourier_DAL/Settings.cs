@@ -8,5 +8,8 @@ namespace mCourier_DAL
         public virtual List<USP_SEL_Settings_Result> USP_SEL_Settings(params object[] parameters) => Query<USP_SEL_Settings_Result>(parameters);
     }
 
-    public partial class USP_SEL_Settings_Result { }
+    public partial class USP_SEL_Settings_Result
+    {
+        public int? SettingId { get; set; } public string SCode { get; set; } public string SValue { get; set; }
+    }
 }

@@ -11,5 +11,9 @@ namespace mCourier_DAL
         public virtual int USP_DEL_StateMaster(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
-    public partial class FindStateMa_sp_Result { }
+    public partial class FindStateMa_sp_Result
+    {
+        public int? stateID { get; set; } public string stateName { get; set; } public string stateCode { get; set; }
+        public int? countryID { get; set; } public string countryName { get; set; }
+    }
 }

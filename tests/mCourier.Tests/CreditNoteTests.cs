@@ -14,8 +14,10 @@ namespace mCourier.Tests
             Assert.True(b.InsertUpdateCreditNoteDetails(0, id, im, "p", "a", 4, 1) > 0); b.InsertUpdateCreditNoteDetails(0, id, im, "p", "b", 6, 1);
             Assert.Equal("CN" + r, b.GetMaxCreditNoteNo("CN", r)[0].MaxCNNo);
             Assert.Equal(2, b.GetCreditNotePrint(id, im).Count);
-            b.updateIRN(id, "A", D, "IRN", "Q", 1); b.DeleteCreditNote(id);
+            b.updateIRN(id, "A", D, "IRN", "Q", 1);
             Assert.Equal("IRN", b.GetCreditNoteMaster(0, r, "B", "", r, F, "")[0].IRN);
+            b.DeleteCreditNote(id);
+            Assert.Empty(b.GetCreditNotePrint(id, 0));
         }
     }
 }

@@ -8,6 +8,14 @@ public class OutForDeliveryTests
     static int r = Random.Shared.Next();
     string c = "OFD" + r++;
     [Fact]
+    public void DeliveredRunSheetSendsSms()
+    {
+        var url = Gateway.Url;
+        BookingTests.Book(c, r);
+        b.updateRunhseet(1,"Delivered","Mohan","",1,true,c,0,false,"");
+        Assert.Contains("99: Your Consignment " + c + " booked by Swiftline-", Gateway.Sent());
+    }
+    [Fact]
     public void DeliveryRunSheetsAndStatus()
     {
         string s = c + "-7";

@@ -48,7 +48,7 @@ namespace mCourier_BAL
 
         public void DeleteCreditNote(int CNId)
         {
-
+            _db.USP_DEL_CreditNote(CNId);
         }
     }
 }
