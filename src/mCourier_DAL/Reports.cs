@@ -62,62 +62,66 @@ namespace mCourier_DAL
         public virtual List<USP_SEL_Quotation_ByBranchName_Result> USP_SEL_Quotation_ByBranchName(params object[] parameters) => Query<USP_SEL_Quotation_ByBranchName_Result>(parameters);
     }
 
-    public partial class USP_RPT_RunSheetList_Branch_Result { }
-    public partial class USP_RPT_RTOIncoming_Branch_Result { }
-    public partial class USP_RPT_OGMOutwardParcel_Branch_Result { }
-    public partial class USP_RPT_OGMInwardParcel_Branch_Result { }
-    public partial class USP_RPT_OGMOutwardDocument_Branch_Result { }
-    public partial class USP_RPT_OGMInwardDocument_Branch_Result { }
-    public partial class USP_RPT_PendingManifest_Branch_Result { }
-    public partial class USP_RPT_LocalInwardParcelSummary_Branch_Result { }
-    public partial class USP_RPT_LocalInwardParcelListing_Branch_Result { }
-    public partial class USP_RPT_Notification_Branch_Result { }
-    public partial class USP_RPT_LocalOutwardParcel_Branch_Result { }
-    public partial class USP_RPT_LocalOutwardDocument_Branch_Result { }
-    public partial class USP_RPT_LocalInwardParcel_Branch_Result { }
-    public partial class USP_RPT_SelfBookingParcel_Branch_Result { }
-    public partial class USP_RPT_ComplaintRegister_Branch_Result { }
-    public partial class USP_RPT_OutgoingSummary_Branch_Result { }
-    public partial class USP_RPT_OutgoingSummary_ByMonth_Branch_Result { }
-    public partial class USP_RPT_SelfBookingParcel_Admin_Result { }
-    public partial class USP_RPT_CNoteReason_Admin_Result { }
-    public partial class USP_RPT_AssociateCNoteListing_Admin_Result { }
-    public partial class USP_RPT_AllIndiaEntrySheet_Admin_Result { }
-    public partial class USP_RPT_Notification_Admin_Result { }
-    public partial class USP_RPT_ComplaintRegister_Admin_Result { }
-    public partial class USP_SEL_MultiTracking_Result { }
-    public partial class USP_SEL_CNoteTracking_Result { }
-    public partial class USP_SEL_CNoteAllotmentTracking_Result { }
-    public partial class USP_RPT_OutgoingSummary_Admin_Result { }
-    public partial class USP_RPT_OutgoingSummary_ByMonth_Admin_Result { }
-    public partial class USP_RPT_OutgoingSummary_Admin_BranchDetail_Result { }
-    public partial class USP_RPT_OutgoingSummary_ByMonth_Admin_BranchDetail_Result { }
-    public partial class USP_RPT_BranchList_Result { }
-    public partial class USP_RPT_OutwardConsignmentListing_Result { }
-    public partial class USP_RPT_DeliveryStatusReport_Result { }
-    public partial class USP_RPT_AreaList_Result { }
-    public partial class USP_RPT_DeliveryStatement_Result { }
-    public partial class USP_RPT_OGM_Tracking_Result { }
-    public partial class USP_SEL_DailyActivity_Result { }
-    public partial class USP_RPT_DashboardNotification_Result { }
-    public partial class USP_RPT_SheetListing_Result { }
-    public partial class USP_RPT_SheetListingPrint_Result { }
-    public partial class USP_RPT_CNoteAllotment_Result { }
-    public partial class USP_RPT_OGMOutbase_Result { }
-    public partial class USP_RPT_POD_Stock_Result { }
-    public partial class USP_RPT_Booking_Stock_Result { }
-    public partial class USP_RPT_DeliveryStatusReport_NEW_Result { }
-    public partial class USP_RPT_OutgoingSummary_Branch_BranchDetail_Result { }
-    public partial class USP_RPT_OutgoingSummary_ByMonth_Branch_BranchDetail_Result { }
-    public partial class USP_RPT_CNoteAllotToParty_Result { }
-    public partial class USP_RPT_CNoteBillingList_Result { }
-    public partial class USP_SEL_CNoteAlloteBillCount_Result { }
-    public partial class USP_GET_INOutScanDetails_Result { }
-    public partial class USP_RPT_Manifest_Summary_Result
+    public partial class USP_RPT_RunSheetList_Branch_Result : OutForDeliveryDetails { }
+    public partial class USP_RPT_RTOIncoming_Branch_Result : RTOMaster { }
+    public partial class USP_RPT_OGMOutwardParcel_Branch_Result : OGMPendingInward { }
+    public partial class USP_RPT_OGMInwardParcel_Branch_Result : OGMPendingInward { }
+    public partial class USP_RPT_OGMOutwardDocument_Branch_Result : OGMPendingInward { }
+    public partial class USP_RPT_OGMInwardDocument_Branch_Result : OGMPendingInward { }
+    public partial class USP_RPT_PendingManifest_Branch_Result : OGMPendingInward { }
+    public partial class USP_RPT_LocalInwardParcelSummary_Branch_Result : RptGroup { }
+    public partial class USP_RPT_LocalInwardParcelListing_Branch_Result : CNoteRow { }
+    public partial class USP_RPT_Notification_Branch_Result : Notification { }
+    public partial class USP_RPT_LocalOutwardParcel_Branch_Result : LocalOutwardDetails { }
+    public partial class USP_RPT_LocalOutwardDocument_Branch_Result : LocalOutwardDetails { }
+    public partial class USP_RPT_LocalInwardParcel_Branch_Result : CNoteRow { }
+    public partial class USP_RPT_SelfBookingParcel_Branch_Result : BookingMaster { }
+    public partial class USP_RPT_ComplaintRegister_Branch_Result : ComplaintsMaster { }
+    public partial class USP_RPT_OutgoingSummary_Branch_Result : RptGroup { }
+    public partial class USP_RPT_OutgoingSummary_ByMonth_Branch_Result : RptGroup { }
+    public partial class USP_RPT_SelfBookingParcel_Admin_Result : BookingMaster { }
+    public partial class USP_RPT_CNoteReason_Admin_Result : CNoteBlockSeries { }
+    public partial class USP_RPT_AssociateCNoteListing_Admin_Result : VendorOutwardDetail { }
+    public partial class USP_RPT_AllIndiaEntrySheet_Admin_Result : BookingMaster { }
+    public partial class USP_RPT_Notification_Admin_Result : Notification { }
+    public partial class USP_RPT_ComplaintRegister_Admin_Result : ComplaintsMaster { }
+    public partial class USP_SEL_MultiTracking_Result : BookingMaster { }
+    public partial class USP_SEL_CNoteTracking_Result { public string Step{get;set;} public DateTime? StepDate{get;set;} public int? branchId{get;set;} public string fullCNoteNo{get;set;} }
+    public partial class USP_SEL_CNoteAllotmentTracking_Result : CNoteAlloteBranch { }
+    public partial class USP_RPT_OutgoingSummary_Admin_Result : RptGroup { }
+    public partial class USP_RPT_OutgoingSummary_ByMonth_Admin_Result : RptGroup { }
+    public partial class USP_RPT_OutgoingSummary_Admin_BranchDetail_Result : RptGroup { }
+    public partial class USP_RPT_OutgoingSummary_ByMonth_Admin_BranchDetail_Result : RptGroup { }
+    public partial class USP_RPT_BranchList_Result : BranchMaster { }
+    public partial class USP_RPT_OutwardConsignmentListing_Result : BookingMaster { }
+    public partial class USP_RPT_DeliveryStatusReport_Result : OutForDeliveryDetails { }
+    public partial class USP_RPT_AreaList_Result : AreaMaster { }
+    public partial class USP_RPT_DeliveryStatement_Result : USP_GET_DelStaMaster_Result { }
+    public partial class USP_RPT_OGM_Tracking_Result : OGMPendingInward { }
+    public partial class USP_SEL_DailyActivity_Result : RptGroup { }
+    public partial class USP_RPT_DashboardNotification_Result : RptGroup { }
+    public partial class USP_RPT_SheetListing_Result : BookingMaster { public string sheetNo{get;set;} }
+    public partial class USP_RPT_SheetListingPrint_Result : USP_RPT_SheetListing_Result { }
+    public partial class USP_RPT_CNoteAllotment_Result : CNoteAlloteBranch { }
+    public partial class USP_RPT_OGMOutbase_Result : OGMPendingInward { }
+    public partial class USP_RPT_POD_Stock_Result : OutForDeliveryDetails { }
+    public partial class USP_RPT_Booking_Stock_Result : BookingMaster { }
+    public partial class USP_RPT_DeliveryStatusReport_NEW_Result : BookingMaster { public string delStatus{get;set;} }
+    public partial class USP_RPT_OutgoingSummary_Branch_BranchDetail_Result : RptGroup { }
+    public partial class USP_RPT_OutgoingSummary_ByMonth_Branch_BranchDetail_Result : RptGroup { }
+    public partial class USP_RPT_CNoteAllotToParty_Result : CNoteAlloteParty { }
+    public partial class USP_RPT_CNoteBillingList_Result : CNoteAlloteBranch { }
+    public partial class USP_SEL_CNoteAlloteBillCount_Result : RptGroup { }
+    public partial class USP_GET_INOutScanDetails_Result { public string scanType{get;set;} public string InOutType{get;set;}
+        public string mCNote{get;set;} public DateTime? scanDate{get;set;} public string consinorName{get;set;} }
+    public partial class USP_RPT_Manifest_Summary_Result : OGMPendingInward
     {
         public string OGMStatus { get; set; }
     }
-    public partial class USP_GET_CrossingOutwardCNote_Result { }
-    public partial class USP_GET_CrossingInwardCNote_Result { }
-    public partial class USP_SEL_Quotation_ByBranchName_Result { }
+    public partial class USP_GET_CrossingOutwardCNote_Result : OGMPendingInward { }
+    public partial class USP_GET_CrossingInwardCNote_Result : OGMInwardRow { }
+    public partial class USP_SEL_Quotation_ByBranchName_Result : USP_SEL_Quotation_ByBillingId_Result { }
+    public partial class RptGroup { public string Name{get;set;} public int? Total{get;set;} public int? totalPcs{get;set;} public decimal? netAmt{get;set;} }
+    public partial class Notification { public string CNoteNo{get;set;} public string BranchName{get;set;} public string tranType{get;set;}
+        public string status{get;set;} public DateTime? EntryDate{get;set;} }
 }
