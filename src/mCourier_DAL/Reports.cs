@@ -122,6 +122,4 @@ namespace mCourier_DAL
     public partial class USP_GET_CrossingInwardCNote_Result : OGMInwardRow { }
     public partial class USP_SEL_Quotation_ByBranchName_Result : USP_SEL_Quotation_ByBillingId_Result { }
     public partial class RptGroup { public string Name{get;set;} public int? Total{get;set;} public int? totalPcs{get;set;} public decimal? netAmt{get;set;} }
-    public partial class Notification { public string CNoteNo{get;set;} public string BranchName{get;set;} public string tranType{get;set;}
-        public string status{get;set;} public DateTime? EntryDate{get;set;} }
 }
