@@ -11,7 +11,8 @@ using MySqlConnector;
 
 namespace mCourier_DAL
 {
-    // The data layer: each procedure of the model runs as CALL name(...) on MariaDB.
+    // The data layer: each procedure of the model runs as CALL name(...) on MariaDB; as in Entity Framework,
+    // the connection is opened for each call and closed after it.
     public partial class mCourierEntities : DbContext
     {
         static string ConnectionString => ConfigurationManager.ConnectionStrings["mCourierEntities"]?.ConnectionString
@@ -74,6 +75,7 @@ namespace mCourier_DAL
                 }
             }
             ReadOutValues(parameters);
+            Database.Connection.Close();
             return rows;
         }
 
@@ -82,6 +84,7 @@ namespace mCourier_DAL
             int count;
             using (var command = Command(name, parameters)) count = command.ExecuteNonQuery();
             ReadOutValues(parameters);
+            Database.Connection.Close();
             return count;
         }
 
