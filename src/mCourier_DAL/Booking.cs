@@ -5,27 +5,27 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual int USP_INS_UPD_BookingMaster(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_GET_BookingMaster_Result> USP_GET_BookingMaster(params object[] parameters) => Query<USP_GET_BookingMaster_Result>(parameters);
-        public virtual int USP_DEL_BookingMaster(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_GET_BookingMasterIsConfirm_Result> USP_GET_BookingMasterIsConfirm(params object[] parameters) => Query<USP_GET_BookingMasterIsConfirm_Result>(parameters);
-        public virtual int USP_UPD_BookingIsConfirm(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_GET_BookingByCNote_Result> USP_GET_BookingByCNote(params object[] parameters) => Query<USP_GET_BookingByCNote_Result>(parameters);
-        public virtual List<USP_SEL_MAX_CNote_Result> USP_SEL_MAX_CNote(params object[] parameters) => Query<USP_SEL_MAX_CNote_Result>(parameters);
-        public virtual List<USP_SEL_MAX_SheetNo_Result> USP_SEL_MAX_SheetNo(params object[] parameters) => Query<USP_SEL_MAX_SheetNo_Result>(parameters);
-        public virtual int USP_INS_UPD_BookingDetails(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_DEL_BookingDetails(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_SEL_Booking_Details_Result> USP_SEL_Booking_Details(params object[] parameters) => Query<USP_SEL_Booking_Details_Result>(parameters);
-        public virtual List<USP_SEL_Booking_Details_ByGUID_Result> USP_SEL_Booking_Details_ByGUID(params object[] parameters) => Query<USP_SEL_Booking_Details_ByGUID_Result>(parameters);
-        public virtual List<USP_SEL_BookingDetailsByCNote_Result> USP_SEL_BookingDetailsByCNote(params object[] parameters) => Query<USP_SEL_BookingDetailsByCNote_Result>(parameters);
-        public virtual List<USP_SEL_BookingMasterByRefNo_Result> USP_SEL_BookingMasterByRefNo(params object[] parameters) => Query<USP_SEL_BookingMasterByRefNo_Result>(parameters);
-        public virtual List<USP_RPT_BookingReceipt_Result> USP_RPT_BookingReceipt(params object[] parameters) => Query<USP_RPT_BookingReceipt_Result>(parameters);
-        public virtual List<USP_GET_BookingByCNote_ForEdit_Result> USP_GET_BookingByCNote_ForEdit(params object[] parameters) => Query<USP_GET_BookingByCNote_ForEdit_Result>(parameters);
-        public virtual List<USP_SEL_PndBookingOutward_Result> USP_SEL_PndBookingOutward(params object[] parameters) => Query<USP_SEL_PndBookingOutward_Result>(parameters);
-        public virtual int USP_UPD_BookingDate(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_INS_UPD_BookingVolWtDetails(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_SEL_BookingVolWtDetails_Result> USP_SEL_BookingVolWtDetails(params object[] parameters) => Query<USP_SEL_BookingVolWtDetails_Result>(parameters);
-        public virtual List<USP_RPT_PODStatus_Result> USP_RPT_PODStatus(params object[] parameters) => Query<USP_RPT_PODStatus_Result>(parameters);
+        public int USP_INS_UPD_BookingMaster(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_GET_BookingMaster_Result> USP_GET_BookingMaster(params object[] parameters) => Query<USP_GET_BookingMaster_Result>(parameters);
+        public int USP_DEL_BookingMaster(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_GET_BookingMasterIsConfirm_Result> USP_GET_BookingMasterIsConfirm(params object[] parameters) => Query<USP_GET_BookingMasterIsConfirm_Result>(parameters);
+        public int USP_UPD_BookingIsConfirm(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_GET_BookingByCNote_Result> USP_GET_BookingByCNote(params object[] parameters) => Query<USP_GET_BookingByCNote_Result>(parameters);
+        public List<USP_SEL_MAX_CNote_Result> USP_SEL_MAX_CNote(params object[] parameters) => Query<USP_SEL_MAX_CNote_Result>(parameters);
+        public List<USP_SEL_MAX_SheetNo_Result> USP_SEL_MAX_SheetNo(params object[] parameters) => Query<USP_SEL_MAX_SheetNo_Result>(parameters);
+        public int USP_INS_UPD_BookingDetails(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_DEL_BookingDetails(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_Booking_Details_Result> USP_SEL_Booking_Details(params object[] parameters) => Query<USP_SEL_Booking_Details_Result>(parameters);
+        public List<USP_SEL_Booking_Details_ByGUID_Result> USP_SEL_Booking_Details_ByGUID(params object[] parameters) => Query<USP_SEL_Booking_Details_ByGUID_Result>(parameters);
+        public List<USP_SEL_BookingDetailsByCNote_Result> USP_SEL_BookingDetailsByCNote(params object[] parameters) => Query<USP_SEL_BookingDetailsByCNote_Result>(parameters);
+        public List<USP_SEL_BookingMasterByRefNo_Result> USP_SEL_BookingMasterByRefNo(params object[] parameters) => Query<USP_SEL_BookingMasterByRefNo_Result>(parameters);
+        public List<USP_RPT_BookingReceipt_Result> USP_RPT_BookingReceipt(params object[] parameters) => Query<USP_RPT_BookingReceipt_Result>(parameters);
+        public List<USP_GET_BookingByCNote_ForEdit_Result> USP_GET_BookingByCNote_ForEdit(params object[] parameters) => Query<USP_GET_BookingByCNote_ForEdit_Result>(parameters);
+        public List<USP_SEL_PndBookingOutward_Result> USP_SEL_PndBookingOutward(params object[] parameters) => Query<USP_SEL_PndBookingOutward_Result>(parameters);
+        public int USP_UPD_BookingDate(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_BookingVolWtDetails(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_BookingVolWtDetails_Result> USP_SEL_BookingVolWtDetails(params object[] parameters) => Query<USP_SEL_BookingVolWtDetails_Result>(parameters);
+        public List<USP_RPT_PODStatus_Result> USP_RPT_PODStatus(params object[] parameters) => Query<USP_RPT_PODStatus_Result>(parameters);
     }
 
     public partial class USP_GET_BookingMaster_Result : BookingMaster { }

@@ -5,37 +5,37 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual int USP_INS_UPD_CNoteIncoming(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_GET_CNoteIncoming_Result> USP_GET_CNoteIncoming(params object[] parameters) => Query<USP_GET_CNoteIncoming_Result>(parameters);
-        public virtual int USP_DEL_CNoteIncoming(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_INS_UPD_CNoteAlloteBranch(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_GET_CNoteAlloteBranch_Result> USP_GET_CNoteAlloteBranch(params object[] parameters) => Query<USP_GET_CNoteAlloteBranch_Result>(parameters);
-        public virtual int USP_UPD_CNoteBranchRemarks(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_DEL_CNoteAlloteBranch(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_INS_UPD_CNoteAlloteRegion(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_GET_CNoteAlloteRegion_Result> USP_GET_CNoteAlloteRegion(params object[] parameters) => Query<USP_GET_CNoteAlloteRegion_Result>(parameters);
-        public virtual int USP_DEL_CNoteAlloteRegion(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_CHK_CNote_Incoming_Result> USP_CHK_CNote_Incoming(params object[] parameters) => Query<USP_CHK_CNote_Incoming_Result>(parameters);
-        public virtual List<USP_CHK_CNote_AlloteBranch_Result> USP_CHK_CNote_AlloteBranch(params object[] parameters) => Query<USP_CHK_CNote_AlloteBranch_Result>(parameters);
-        public virtual List<USP_CHK_CNote_AlloteRegion_Result> USP_CHK_CNote_AlloteRegion(params object[] parameters) => Query<USP_CHK_CNote_AlloteRegion_Result>(parameters);
-        public virtual List<USP_GET_BranchCNote_Result> USP_GET_BranchCNote(params object[] parameters) => Query<USP_GET_BranchCNote_Result>(parameters);
-        public virtual int USP_UPD_CNoteBranchReceived(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_GET_BranchCNoteReceivedList_Result> USP_GET_BranchCNoteReceivedList(params object[] parameters) => Query<USP_GET_BranchCNoteReceivedList_Result>(parameters);
-        public virtual List<USP_GET_RegionCNote_Result> USP_GET_RegionCNote(params object[] parameters) => Query<USP_GET_RegionCNote_Result>(parameters);
-        public virtual List<USP_GET_ZoneCNote_Result> USP_GET_ZoneCNote(params object[] parameters) => Query<USP_GET_ZoneCNote_Result>(parameters);
-        public virtual int USP_UPD_CNoteRegionReceived(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_GET_RegionCNoteReceivedList_Result> USP_GET_RegionCNoteReceivedList(params object[] parameters) => Query<USP_GET_RegionCNoteReceivedList_Result>(parameters);
-        public virtual List<USP_GET_ZoneCNoteReceivedList_Result> USP_GET_ZoneCNoteReceivedList(params object[] parameters) => Query<USP_GET_ZoneCNoteReceivedList_Result>(parameters);
-        public virtual int USP_INS_UPD_CNoteAlloteParty(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_GET_CNoteAlloteParty_Result> USP_GET_CNoteAlloteParty(params object[] parameters) => Query<USP_GET_CNoteAlloteParty_Result>(parameters);
-        public virtual List<USP_CHK_CNote_AlloteParty_Result> USP_CHK_CNote_AlloteParty(params object[] parameters) => Query<USP_CHK_CNote_AlloteParty_Result>(parameters);
-        public virtual int USP_DEL_CNoteAlloteParty(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_INS_UPD_CNoteBlockSeries(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_GET_CNoteBlockSeries_Result> USP_GET_CNoteBlockSeries(params object[] parameters) => Query<USP_GET_CNoteBlockSeries_Result>(parameters);
-        public virtual int USP_DEL_cNoteBlockSeries(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_CHK_CNote_Block_Result> USP_CHK_CNote_Block(params object[] parameters) => Query<USP_CHK_CNote_Block_Result>(parameters);
-        public virtual List<USP_CHK_Validate_Allotment_Result> USP_CHK_Validate_Allotment(params object[] parameters) => Query<USP_CHK_Validate_Allotment_Result>(parameters);
-        public virtual List<USP_SEL_UsedCNote_Result> USP_SEL_UsedCNote(params object[] parameters) => Query<USP_SEL_UsedCNote_Result>(parameters);
+        public int USP_INS_UPD_CNoteIncoming(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_GET_CNoteIncoming_Result> USP_GET_CNoteIncoming(params object[] parameters) => Query<USP_GET_CNoteIncoming_Result>(parameters);
+        public int USP_DEL_CNoteIncoming(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_CNoteAlloteBranch(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_GET_CNoteAlloteBranch_Result> USP_GET_CNoteAlloteBranch(params object[] parameters) => Query<USP_GET_CNoteAlloteBranch_Result>(parameters);
+        public int USP_UPD_CNoteBranchRemarks(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_DEL_CNoteAlloteBranch(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_CNoteAlloteRegion(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_GET_CNoteAlloteRegion_Result> USP_GET_CNoteAlloteRegion(params object[] parameters) => Query<USP_GET_CNoteAlloteRegion_Result>(parameters);
+        public int USP_DEL_CNoteAlloteRegion(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_CHK_CNote_Incoming_Result> USP_CHK_CNote_Incoming(params object[] parameters) => Query<USP_CHK_CNote_Incoming_Result>(parameters);
+        public List<USP_CHK_CNote_AlloteBranch_Result> USP_CHK_CNote_AlloteBranch(params object[] parameters) => Query<USP_CHK_CNote_AlloteBranch_Result>(parameters);
+        public List<USP_CHK_CNote_AlloteRegion_Result> USP_CHK_CNote_AlloteRegion(params object[] parameters) => Query<USP_CHK_CNote_AlloteRegion_Result>(parameters);
+        public List<USP_GET_BranchCNote_Result> USP_GET_BranchCNote(params object[] parameters) => Query<USP_GET_BranchCNote_Result>(parameters);
+        public int USP_UPD_CNoteBranchReceived(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_GET_BranchCNoteReceivedList_Result> USP_GET_BranchCNoteReceivedList(params object[] parameters) => Query<USP_GET_BranchCNoteReceivedList_Result>(parameters);
+        public List<USP_GET_RegionCNote_Result> USP_GET_RegionCNote(params object[] parameters) => Query<USP_GET_RegionCNote_Result>(parameters);
+        public List<USP_GET_ZoneCNote_Result> USP_GET_ZoneCNote(params object[] parameters) => Query<USP_GET_ZoneCNote_Result>(parameters);
+        public int USP_UPD_CNoteRegionReceived(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_GET_RegionCNoteReceivedList_Result> USP_GET_RegionCNoteReceivedList(params object[] parameters) => Query<USP_GET_RegionCNoteReceivedList_Result>(parameters);
+        public List<USP_GET_ZoneCNoteReceivedList_Result> USP_GET_ZoneCNoteReceivedList(params object[] parameters) => Query<USP_GET_ZoneCNoteReceivedList_Result>(parameters);
+        public int USP_INS_UPD_CNoteAlloteParty(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_GET_CNoteAlloteParty_Result> USP_GET_CNoteAlloteParty(params object[] parameters) => Query<USP_GET_CNoteAlloteParty_Result>(parameters);
+        public List<USP_CHK_CNote_AlloteParty_Result> USP_CHK_CNote_AlloteParty(params object[] parameters) => Query<USP_CHK_CNote_AlloteParty_Result>(parameters);
+        public int USP_DEL_CNoteAlloteParty(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_CNoteBlockSeries(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_GET_CNoteBlockSeries_Result> USP_GET_CNoteBlockSeries(params object[] parameters) => Query<USP_GET_CNoteBlockSeries_Result>(parameters);
+        public int USP_DEL_cNoteBlockSeries(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_CHK_CNote_Block_Result> USP_CHK_CNote_Block(params object[] parameters) => Query<USP_CHK_CNote_Block_Result>(parameters);
+        public List<USP_CHK_Validate_Allotment_Result> USP_CHK_Validate_Allotment(params object[] parameters) => Query<USP_CHK_Validate_Allotment_Result>(parameters);
+        public List<USP_SEL_UsedCNote_Result> USP_SEL_UsedCNote(params object[] parameters) => Query<USP_SEL_UsedCNote_Result>(parameters);
     }
 
     public partial class USP_GET_CNoteIncoming_Result : CNoteIncoming { }

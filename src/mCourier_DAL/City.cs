@@ -5,10 +5,10 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual int AddCityMa_sp(params object[] parameters) => Execute(parameters);
-        public virtual int UpdateCityMa_sp(params object[] parameters) => Execute(parameters);
-        public virtual List<FindCityMa_sp_Result> FindCityMa_sp(params object[] parameters) => Query<FindCityMa_sp_Result>(parameters);
-        public virtual int USP_DEL_CityMaster(params object[] parameters) => ExecuteNoCount(parameters);
+        public int AddCityMa_sp(params object[] parameters) => Execute(parameters);
+        public int UpdateCityMa_sp(params object[] parameters) => Execute(parameters);
+        public List<FindCityMa_sp_Result> FindCityMa_sp(params object[] parameters) => Query<FindCityMa_sp_Result>(parameters);
+        public int USP_DEL_CityMaster(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
     public partial class FindCityMa_sp_Result

@@ -5,12 +5,12 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual List<USP_SEL_ClientTAT_Result> USP_SEL_ClientTAT(params object[] parameters) => Query<USP_SEL_ClientTAT_Result>(parameters);
-        public virtual int USP_DEL_ClientTAT(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_INS_UPD_ClientTAT(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_SEL_ClientTATSummary_Result> USP_SEL_ClientTATSummary(params object[] parameters) => Query<USP_SEL_ClientTATSummary_Result>(parameters);
-        public virtual int USP_DEL_All_ClientTAT(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_INS_UPD_ClientTATSaveAs(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_ClientTAT_Result> USP_SEL_ClientTAT(params object[] parameters) => Query<USP_SEL_ClientTAT_Result>(parameters);
+        public int USP_DEL_ClientTAT(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_ClientTAT(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_ClientTATSummary_Result> USP_SEL_ClientTATSummary(params object[] parameters) => Query<USP_SEL_ClientTATSummary_Result>(parameters);
+        public int USP_DEL_All_ClientTAT(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_ClientTATSaveAs(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
     public partial class USP_SEL_ClientTAT_Result

@@ -5,14 +5,14 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual int USP_INS_UPD_DelStaMaster(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_INS_UPD_DelStaDetails(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_GET_DelStaMaster_Result> USP_GET_DelStaMaster(params object[] parameters) => Query<USP_GET_DelStaMaster_Result>(parameters);
-        public virtual List<USP_SEL_MAX_DelStaNo_Result> USP_SEL_MAX_DelStaNo(params object[] parameters) => Query<USP_SEL_MAX_DelStaNo_Result>(parameters);
-        public virtual int USP_UPD_AdjAmountForDelSta(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_GET_DelStaReceive_Result> USP_GET_DelStaReceive(params object[] parameters) => Query<USP_GET_DelStaReceive_Result>(parameters);
-        public virtual List<USP_GET_DelStaPay_Result> USP_GET_DelStaPay(params object[] parameters) => Query<USP_GET_DelStaPay_Result>(parameters);
-        public virtual int USP_DEL_DelStatement(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_DelStaMaster(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_DelStaDetails(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_GET_DelStaMaster_Result> USP_GET_DelStaMaster(params object[] parameters) => Query<USP_GET_DelStaMaster_Result>(parameters);
+        public List<USP_SEL_MAX_DelStaNo_Result> USP_SEL_MAX_DelStaNo(params object[] parameters) => Query<USP_SEL_MAX_DelStaNo_Result>(parameters);
+        public int USP_UPD_AdjAmountForDelSta(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_GET_DelStaReceive_Result> USP_GET_DelStaReceive(params object[] parameters) => Query<USP_GET_DelStaReceive_Result>(parameters);
+        public List<USP_GET_DelStaPay_Result> USP_GET_DelStaPay(params object[] parameters) => Query<USP_GET_DelStaPay_Result>(parameters);
+        public int USP_DEL_DelStatement(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
     public partial class USP_GET_DelStaMaster_Result

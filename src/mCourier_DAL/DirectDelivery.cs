@@ -5,8 +5,8 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual int USP_INS_UPD_DirectDelivery(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_SEL_DirectDelivery_Result> USP_SEL_DirectDelivery(params object[] parameters) => Query<USP_SEL_DirectDelivery_Result>(parameters);
+        public int USP_INS_UPD_DirectDelivery(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_DirectDelivery_Result> USP_SEL_DirectDelivery(params object[] parameters) => Query<USP_SEL_DirectDelivery_Result>(parameters);
     }
     public partial class USP_SEL_DirectDelivery_Result { public int? ddId{get;set;} public int? branchId{get;set;} public DateTime? delDate{get;set;} public int? destinationId{get;set;}
         public string cnoteNo{get;set;} public string prefix{get;set;} public string fullCNoteNo{get;set;} public int? productId{get;set;} public string receiverName{get;set;}

@@ -5,10 +5,10 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual int AddDistrictMa_sp(params object[] parameters) => Execute(parameters);
-        public virtual int UpdateDistrictMa_sp(params object[] parameters) => Execute(parameters);
-        public virtual List<FindDistrictMa_sp_Result> FindDistrictMa_sp(params object[] parameters) => Query<FindDistrictMa_sp_Result>(parameters);
-        public virtual int USP_DEL_DistrictMaster(params object[] parameters) => ExecuteNoCount(parameters);
+        public int AddDistrictMa_sp(params object[] parameters) => Execute(parameters);
+        public int UpdateDistrictMa_sp(params object[] parameters) => Execute(parameters);
+        public List<FindDistrictMa_sp_Result> FindDistrictMa_sp(params object[] parameters) => Query<FindDistrictMa_sp_Result>(parameters);
+        public int USP_DEL_DistrictMaster(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
     public partial class FindDistrictMa_sp_Result

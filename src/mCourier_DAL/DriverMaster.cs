@@ -5,9 +5,9 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual List<USP_SEL_DriverMaster_Result> USP_SEL_DriverMaster(params object[] parameters) => Query<USP_SEL_DriverMaster_Result>(parameters);
-        public virtual int USP_DEL_DriverMaster(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_INS_UPD_DriverMaster(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_DriverMaster_Result> USP_SEL_DriverMaster(params object[] parameters) => Query<USP_SEL_DriverMaster_Result>(parameters);
+        public int USP_DEL_DriverMaster(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_DriverMaster(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
     public partial class USP_SEL_DriverMaster_Result

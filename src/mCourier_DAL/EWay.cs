@@ -5,25 +5,25 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual int USP_INS_UPD_EWayData(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_INS_UPD_EWayItemData(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_INS_UPD_EWayVehicleData(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_INS_UPD_BookingEWayBill(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_SEL_BookingEWayBill_Result> USP_SEL_BookingEWayBill(params object[] parameters) => Query<USP_SEL_BookingEWayBill_Result>(parameters);
-        public virtual int USP_DEL_BookingEWayBill(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_SEL_Last_APIHitLog_Result> USP_SEL_Last_APIHitLog(params object[] parameters) => Query<USP_SEL_Last_APIHitLog_Result>(parameters);
-        public virtual List<USP_SEL_EWayBillForExtendValidity_Result> USP_SEL_EWayBillForExtendValidity(params object[] parameters) => Query<USP_SEL_EWayBillForExtendValidity_Result>(parameters);
-        public virtual int USP_UPD_ExtendEWayValidit(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_UPD_BookingEWaySkipExt(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_RPT_APIHitLog_Result> USP_RPT_APIHitLog(params object[] parameters) => Query<USP_RPT_APIHitLog_Result>(parameters);
-        public virtual List<USP_SEL_CNoteForGenConEWay_Result> USP_SEL_CNoteForGenConEWay(params object[] parameters) => Query<USP_SEL_CNoteForGenConEWay_Result>(parameters);
-        public virtual List<USP_RPT_OGMConsolidatedEWayBill_Result> USP_RPT_OGMConsolidatedEWayBill(params object[] parameters) => Query<USP_RPT_OGMConsolidatedEWayBill_Result>(parameters);
-        public virtual int USP_UPD_OGMConEWayBill(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_UPD_OGMOutward_VehicleNo(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_SEL_CNoteForGenConEWay_ODF_Result> USP_SEL_CNoteForGenConEWay_ODF(params object[] parameters) => Query<USP_SEL_CNoteForGenConEWay_ODF_Result>(parameters);
-        public virtual List<USP_RPT_OFDConsolidatedEWayBill_Result> USP_RPT_OFDConsolidatedEWayBill(params object[] parameters) => Query<USP_RPT_OFDConsolidatedEWayBill_Result>(parameters);
-        public virtual int USP_UPD_OFDConEWayBill(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_UPD_OFDOutward_VehicleNo(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_EWayData(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_EWayItemData(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_EWayVehicleData(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_BookingEWayBill(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_BookingEWayBill_Result> USP_SEL_BookingEWayBill(params object[] parameters) => Query<USP_SEL_BookingEWayBill_Result>(parameters);
+        public int USP_DEL_BookingEWayBill(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_Last_APIHitLog_Result> USP_SEL_Last_APIHitLog(params object[] parameters) => Query<USP_SEL_Last_APIHitLog_Result>(parameters);
+        public List<USP_SEL_EWayBillForExtendValidity_Result> USP_SEL_EWayBillForExtendValidity(params object[] parameters) => Query<USP_SEL_EWayBillForExtendValidity_Result>(parameters);
+        public int USP_UPD_ExtendEWayValidit(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_UPD_BookingEWaySkipExt(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_RPT_APIHitLog_Result> USP_RPT_APIHitLog(params object[] parameters) => Query<USP_RPT_APIHitLog_Result>(parameters);
+        public List<USP_SEL_CNoteForGenConEWay_Result> USP_SEL_CNoteForGenConEWay(params object[] parameters) => Query<USP_SEL_CNoteForGenConEWay_Result>(parameters);
+        public List<USP_RPT_OGMConsolidatedEWayBill_Result> USP_RPT_OGMConsolidatedEWayBill(params object[] parameters) => Query<USP_RPT_OGMConsolidatedEWayBill_Result>(parameters);
+        public int USP_UPD_OGMConEWayBill(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_UPD_OGMOutward_VehicleNo(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_CNoteForGenConEWay_ODF_Result> USP_SEL_CNoteForGenConEWay_ODF(params object[] parameters) => Query<USP_SEL_CNoteForGenConEWay_ODF_Result>(parameters);
+        public List<USP_RPT_OFDConsolidatedEWayBill_Result> USP_RPT_OFDConsolidatedEWayBill(params object[] parameters) => Query<USP_RPT_OFDConsolidatedEWayBill_Result>(parameters);
+        public int USP_UPD_OFDConEWayBill(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_UPD_OFDOutward_VehicleNo(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
     public partial class USP_SEL_BookingEWayBill_Result : BookingEWayBill { }

@@ -5,12 +5,12 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual List<USP_SEL_ItemMaster_Result> USP_SEL_ItemMaster(params object[] parameters) => Query<USP_SEL_ItemMaster_Result>(parameters);
-        public virtual int USP_DEL_ItemMaster(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_INS_UPD_ItemMaster(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_INS_UPD_ItemClientMaster(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_SEL_ItemClientMaster_Result> USP_SEL_ItemClientMaster(params object[] parameters) => Query<USP_SEL_ItemClientMaster_Result>(parameters);
-        public virtual int USP_DEL_ItemClientMaster(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_ItemMaster_Result> USP_SEL_ItemMaster(params object[] parameters) => Query<USP_SEL_ItemMaster_Result>(parameters);
+        public int USP_DEL_ItemMaster(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_ItemMaster(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_ItemClientMaster(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_ItemClientMaster_Result> USP_SEL_ItemClientMaster(params object[] parameters) => Query<USP_SEL_ItemClientMaster_Result>(parameters);
+        public int USP_DEL_ItemClientMaster(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
     public partial class USP_SEL_ItemMaster_Result

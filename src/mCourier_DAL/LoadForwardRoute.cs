@@ -5,12 +5,12 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual int USP_INS_UPD_LoadForwardRoute(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_INS_UPD_LoadForwardRouteDestination(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_SEL_LoadFrowardRoute_Result> USP_SEL_LoadFrowardRoute(params object[] parameters) => Query<USP_SEL_LoadFrowardRoute_Result>(parameters);
-        public virtual List<USP_GET_LoadForwardRoute_Result> USP_GET_LoadForwardRoute(params object[] parameters) => Query<USP_GET_LoadForwardRoute_Result>(parameters);
-        public virtual int USP_DEL_LoadForwardRouteDestination(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_SEL_LoadForwardCity_Result> USP_SEL_LoadForwardCity(params object[] parameters) => Query<USP_SEL_LoadForwardCity_Result>(parameters);
+        public int USP_INS_UPD_LoadForwardRoute(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_LoadForwardRouteDestination(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_LoadFrowardRoute_Result> USP_SEL_LoadFrowardRoute(params object[] parameters) => Query<USP_SEL_LoadFrowardRoute_Result>(parameters);
+        public List<USP_GET_LoadForwardRoute_Result> USP_GET_LoadForwardRoute(params object[] parameters) => Query<USP_GET_LoadForwardRoute_Result>(parameters);
+        public int USP_DEL_LoadForwardRouteDestination(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_LoadForwardCity_Result> USP_SEL_LoadForwardCity(params object[] parameters) => Query<USP_SEL_LoadForwardCity_Result>(parameters);
     }
 
     public partial class LoadForwardRoute

@@ -5,8 +5,8 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual int USP_INS_UPD_Notification(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_SEL_Notification_Result> USP_SEL_Notification(params object[] parameters) => Query<USP_SEL_Notification_Result>(parameters);
+        public int USP_INS_UPD_Notification(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_Notification_Result> USP_SEL_Notification(params object[] parameters) => Query<USP_SEL_Notification_Result>(parameters);
     }
 
     public partial class USP_SEL_Notification_Result : Notification { }

@@ -5,19 +5,19 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual List<USP_SEL_MAX_PODOutwardNo_Result> USP_SEL_MAX_PODOutwardNo(params object[] parameters) => Query<USP_SEL_MAX_PODOutwardNo_Result>(parameters);
-        public virtual List<USP_GET_PODOutwardMaster_Result> USP_GET_PODOutwardMaster(params object[] parameters) => Query<USP_GET_PODOutwardMaster_Result>(parameters);
-        public virtual int USP_INS_UPD_PODOutwardMaster(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_INS_UPD_PODOutwardDetails(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_UPD_PODOutwardDetailsIsReceived(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_DEL_PODOutwardDetails(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_DEL_PODOutward(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_CHK_PODOutward_Result> USP_CHK_PODOutward(params object[] parameters) => Query<USP_CHK_PODOutward_Result>(parameters);
-        public virtual List<USP_SEL_PODOutwardMaster_Result> USP_SEL_PODOutwardMaster(params object[] parameters) => Query<USP_SEL_PODOutwardMaster_Result>(parameters);
-        public virtual List<USP_SEL_PODOutwardIsReceiveByDate_Result> USP_SEL_PODOutwardIsReceiveByDate(params object[] parameters) => Query<USP_SEL_PODOutwardIsReceiveByDate_Result>(parameters);
-        public virtual List<USP_RPT_PODOutwardMaster_Result> USP_RPT_PODOutwardMaster(params object[] parameters) => Query<USP_RPT_PODOutwardMaster_Result>(parameters);
-        public virtual List<USP_SEL_PODReceiveMaster_Result> USP_SEL_PODReceiveMaster(params object[] parameters) => Query<USP_SEL_PODReceiveMaster_Result>(parameters);
-        public virtual List<USP_SEL_PODOutwardByCNote_Result> USP_SEL_PODOutwardByCNote(params object[] parameters) => Query<USP_SEL_PODOutwardByCNote_Result>(parameters);
+        public List<USP_SEL_MAX_PODOutwardNo_Result> USP_SEL_MAX_PODOutwardNo(params object[] parameters) => Query<USP_SEL_MAX_PODOutwardNo_Result>(parameters);
+        public List<USP_GET_PODOutwardMaster_Result> USP_GET_PODOutwardMaster(params object[] parameters) => Query<USP_GET_PODOutwardMaster_Result>(parameters);
+        public int USP_INS_UPD_PODOutwardMaster(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_PODOutwardDetails(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_UPD_PODOutwardDetailsIsReceived(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_DEL_PODOutwardDetails(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_DEL_PODOutward(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_CHK_PODOutward_Result> USP_CHK_PODOutward(params object[] parameters) => Query<USP_CHK_PODOutward_Result>(parameters);
+        public List<USP_SEL_PODOutwardMaster_Result> USP_SEL_PODOutwardMaster(params object[] parameters) => Query<USP_SEL_PODOutwardMaster_Result>(parameters);
+        public List<USP_SEL_PODOutwardIsReceiveByDate_Result> USP_SEL_PODOutwardIsReceiveByDate(params object[] parameters) => Query<USP_SEL_PODOutwardIsReceiveByDate_Result>(parameters);
+        public List<USP_RPT_PODOutwardMaster_Result> USP_RPT_PODOutwardMaster(params object[] parameters) => Query<USP_RPT_PODOutwardMaster_Result>(parameters);
+        public List<USP_SEL_PODReceiveMaster_Result> USP_SEL_PODReceiveMaster(params object[] parameters) => Query<USP_SEL_PODReceiveMaster_Result>(parameters);
+        public List<USP_SEL_PODOutwardByCNote_Result> USP_SEL_PODOutwardByCNote(params object[] parameters) => Query<USP_SEL_PODOutwardByCNote_Result>(parameters);
     }
     public partial class PODOutwardMaster { public int? PODOId{get;set;} public string PODNo{get;set;} public DateTime? PODDate{get;set;} public int? BranchId{get;set;}
         public int? ToBranchId{get;set;} public int? TotalCNote{get;set;} }

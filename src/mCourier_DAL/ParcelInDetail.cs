@@ -5,9 +5,9 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual int USP_INS_UPD_ParcelInDetail(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_SEL_ParcelInDetail_Result> USP_SEL_ParcelInDetail(params object[] parameters) => Query<USP_SEL_ParcelInDetail_Result>(parameters);
-        public virtual int USP_DEL_ParcelInDetail(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_ParcelInDetail(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_ParcelInDetail_Result> USP_SEL_ParcelInDetail(params object[] parameters) => Query<USP_SEL_ParcelInDetail_Result>(parameters);
+        public int USP_DEL_ParcelInDetail(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
     public partial class USP_SEL_ParcelInDetail_Result

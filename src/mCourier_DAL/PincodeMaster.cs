@@ -5,16 +5,16 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual int USP_INS_UPD_PincodeMaster(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_GET_PincodeMaster_Result> USP_GET_PincodeMaster(params object[] parameters) => Query<USP_GET_PincodeMaster_Result>(parameters);
-        public virtual List<USP_GET_BranchPincode_Result> USP_GET_BranchPincode(params object[] parameters) => Query<USP_GET_BranchPincode_Result>(parameters);
-        public virtual int USP_DEL_Pincode(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_GET_LatestPincode_Result> USP_GET_LatestPincode(params object[] parameters) => Query<USP_GET_LatestPincode_Result>(parameters);
-        public virtual int USP_INS_UPD_PincodeProducts(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_GET_PincodeProducts_Result> USP_GET_PincodeProducts(params object[] parameters) => Query<USP_GET_PincodeProducts_Result>(parameters);
-        public virtual int USP_DEL_PincodeProducts(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_UPD_PincodeAltBranch(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_CHK_Pincode_Result> USP_CHK_Pincode(params object[] parameters) => Query<USP_CHK_Pincode_Result>(parameters);
+        public int USP_INS_UPD_PincodeMaster(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_GET_PincodeMaster_Result> USP_GET_PincodeMaster(params object[] parameters) => Query<USP_GET_PincodeMaster_Result>(parameters);
+        public List<USP_GET_BranchPincode_Result> USP_GET_BranchPincode(params object[] parameters) => Query<USP_GET_BranchPincode_Result>(parameters);
+        public int USP_DEL_Pincode(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_GET_LatestPincode_Result> USP_GET_LatestPincode(params object[] parameters) => Query<USP_GET_LatestPincode_Result>(parameters);
+        public int USP_INS_UPD_PincodeProducts(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_GET_PincodeProducts_Result> USP_GET_PincodeProducts(params object[] parameters) => Query<USP_GET_PincodeProducts_Result>(parameters);
+        public int USP_DEL_PincodeProducts(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_UPD_PincodeAltBranch(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_CHK_Pincode_Result> USP_CHK_Pincode(params object[] parameters) => Query<USP_CHK_Pincode_Result>(parameters);
     }
 
     public partial class PincodeMaster

@@ -5,13 +5,13 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual int USP_INS_UPD_QuotationMaster(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_INS_UPD_QuotationDetails(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_GET_QuotationMaster_Result> USP_GET_QuotationMaster(params object[] parameters) => Query<USP_GET_QuotationMaster_Result>(parameters);
-        public virtual List<USP_GET_QuotationMasterSearch_Result> USP_GET_QuotationMasterSearch(params object[] parameters) => Query<USP_GET_QuotationMasterSearch_Result>(parameters);
-        public virtual int USP_DEL_QuotationMaster(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_DEL_QuotationDetails(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_SEL_Quotation_ByBillingId_Result> USP_SEL_Quotation_ByBillingId(params object[] parameters) => Query<USP_SEL_Quotation_ByBillingId_Result>(parameters);
+        public int USP_INS_UPD_QuotationMaster(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_QuotationDetails(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_GET_QuotationMaster_Result> USP_GET_QuotationMaster(params object[] parameters) => Query<USP_GET_QuotationMaster_Result>(parameters);
+        public List<USP_GET_QuotationMasterSearch_Result> USP_GET_QuotationMasterSearch(params object[] parameters) => Query<USP_GET_QuotationMasterSearch_Result>(parameters);
+        public int USP_DEL_QuotationMaster(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_DEL_QuotationDetails(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_Quotation_ByBillingId_Result> USP_SEL_Quotation_ByBillingId(params object[] parameters) => Query<USP_SEL_Quotation_ByBillingId_Result>(parameters);
     }
 
     public partial class USP_SEL_Quotation_ByBillingId_Result

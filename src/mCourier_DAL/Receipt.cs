@@ -5,11 +5,11 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual List<USP_GET_InvoiceMaster_ForReceipt_Result> USP_GET_InvoiceMaster_ForReceipt(params object[] parameters) => Query<USP_GET_InvoiceMaster_ForReceipt_Result>(parameters);
-        public virtual int USP_INS_UPD_InvoiceReceipt(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_SEL_Max_ReceiptNo_Result> USP_SEL_Max_ReceiptNo(params object[] parameters) => Query<USP_SEL_Max_ReceiptNo_Result>(parameters);
-        public virtual List<USP_SEL_InvoiceReceipt_Result> USP_SEL_InvoiceReceipt(params object[] parameters) => Query<USP_SEL_InvoiceReceipt_Result>(parameters);
-        public virtual int USP_DEL_InvoiceReceipt(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_GET_InvoiceMaster_ForReceipt_Result> USP_GET_InvoiceMaster_ForReceipt(params object[] parameters) => Query<USP_GET_InvoiceMaster_ForReceipt_Result>(parameters);
+        public int USP_INS_UPD_InvoiceReceipt(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_Max_ReceiptNo_Result> USP_SEL_Max_ReceiptNo(params object[] parameters) => Query<USP_SEL_Max_ReceiptNo_Result>(parameters);
+        public List<USP_SEL_InvoiceReceipt_Result> USP_SEL_InvoiceReceipt(params object[] parameters) => Query<USP_SEL_InvoiceReceipt_Result>(parameters);
+        public int USP_DEL_InvoiceReceipt(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
     public partial class USP_GET_InvoiceMaster_ForReceipt_Result : USP_GET_InvoiceMaster_Result { }

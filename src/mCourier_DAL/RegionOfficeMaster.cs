@@ -5,14 +5,14 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual int USP_INS_UPD_RegionOfficeMaster(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_GET_RegionOfficeMaster_Result> USP_GET_RegionOfficeMaster(params object[] parameters) => Query<USP_GET_RegionOfficeMaster_Result>(parameters);
-        public virtual int USP_INS_UPD_RegionCityMapping(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_GET_RegionCityMapping_Result> USP_GET_RegionCityMapping(params object[] parameters) => Query<USP_GET_RegionCityMapping_Result>(parameters);
-        public virtual int USP_DEL_RegionOfficeMaster(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_DEL_RegionCityMapping(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_DEL_RegionCity(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_SEL_RegionBy_CityId_Result> USP_SEL_RegionBy_CityId(params object[] parameters) => Query<USP_SEL_RegionBy_CityId_Result>(parameters);
+        public int USP_INS_UPD_RegionOfficeMaster(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_GET_RegionOfficeMaster_Result> USP_GET_RegionOfficeMaster(params object[] parameters) => Query<USP_GET_RegionOfficeMaster_Result>(parameters);
+        public int USP_INS_UPD_RegionCityMapping(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_GET_RegionCityMapping_Result> USP_GET_RegionCityMapping(params object[] parameters) => Query<USP_GET_RegionCityMapping_Result>(parameters);
+        public int USP_DEL_RegionOfficeMaster(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_DEL_RegionCityMapping(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_DEL_RegionCity(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_RegionBy_CityId_Result> USP_SEL_RegionBy_CityId(params object[] parameters) => Query<USP_SEL_RegionBy_CityId_Result>(parameters);
     }
 
     public partial class RegionOfficeMaster

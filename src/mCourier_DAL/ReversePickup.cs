@@ -5,11 +5,11 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual int USP_INS_ReversePickup(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_SEL_ReversePickups_Result> USP_SEL_ReversePickups(params object[] parameters) => Query<USP_SEL_ReversePickups_Result>(parameters);
-        public virtual List<USP_Sel_ReversePickupLog_Result> USP_Sel_ReversePickupLog(params object[] parameters) => Query<USP_Sel_ReversePickupLog_Result>(parameters);
-        public virtual int USP_UPD_ReversePickupStatus(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_SEL_ReversePickupByDeviceNumber_Result> USP_SEL_ReversePickupByDeviceNumber(params object[] parameters) => Query<USP_SEL_ReversePickupByDeviceNumber_Result>(parameters);
+        public int USP_INS_ReversePickup(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_ReversePickups_Result> USP_SEL_ReversePickups(params object[] parameters) => Query<USP_SEL_ReversePickups_Result>(parameters);
+        public List<USP_Sel_ReversePickupLog_Result> USP_Sel_ReversePickupLog(params object[] parameters) => Query<USP_Sel_ReversePickupLog_Result>(parameters);
+        public int USP_UPD_ReversePickupStatus(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_ReversePickupByDeviceNumber_Result> USP_SEL_ReversePickupByDeviceNumber(params object[] parameters) => Query<USP_SEL_ReversePickupByDeviceNumber_Result>(parameters);
     }
 
     public partial class USP_SEL_ReversePickups_Result : ReversePickup { }

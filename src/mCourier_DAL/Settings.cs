@@ -5,7 +5,7 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual List<USP_SEL_Settings_Result> USP_SEL_Settings(params object[] parameters) => Query<USP_SEL_Settings_Result>(parameters);
+        public List<USP_SEL_Settings_Result> USP_SEL_Settings(params object[] parameters) => Query<USP_SEL_Settings_Result>(parameters);
     }
 
     public partial class USP_SEL_Settings_Result

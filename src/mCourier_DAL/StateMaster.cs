@@ -5,10 +5,10 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual int AddStateMa_sp(params object[] parameters) => Execute(parameters);
-        public virtual int UpdateStateMa_sp(params object[] parameters) => Execute(parameters);
-        public virtual List<FindStateMa_sp_Result> FindStateMa_sp(params object[] parameters) => Query<FindStateMa_sp_Result>(parameters);
-        public virtual int USP_DEL_StateMaster(params object[] parameters) => ExecuteNoCount(parameters);
+        public int AddStateMa_sp(params object[] parameters) => Execute(parameters);
+        public int UpdateStateMa_sp(params object[] parameters) => Execute(parameters);
+        public List<FindStateMa_sp_Result> FindStateMa_sp(params object[] parameters) => Query<FindStateMa_sp_Result>(parameters);
+        public int USP_DEL_StateMaster(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
     public partial class FindStateMa_sp_Result

@@ -5,29 +5,29 @@ namespace mCourier_DAL
 {
     public partial class mCourierEntities
     {
-        public virtual List<findUserLogin_Result> findUserLogin(params object[] parameters) => Query<findUserLogin_Result>(parameters);
-        public virtual List<USP_GET_Max_UserName_Result> USP_GET_Max_UserName(params object[] parameters) => Query<USP_GET_Max_UserName_Result>(parameters);
-        public virtual List<USP_SEL_UserLog_Result> USP_SEL_UserLog(params object[] parameters) => Query<USP_SEL_UserLog_Result>(parameters);
-        public virtual int updateUserPassword(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int AddUserLoginLog(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int UpdateUserLoginLog(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<GetMenuRights_Result> GetMenuRights(params object[] parameters) => Query<GetMenuRights_Result>(parameters);
-        public virtual List<FindUsers_Result> FindUsers(params object[] parameters) => Query<FindUsers_Result>(parameters);
-        public virtual int AddUser(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int UpdateUser(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<FindMenu_Result> FindMenu(params object[] parameters) => Query<FindMenu_Result>(parameters);
-        public virtual int DeleteUser(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_INS_UPD_UserRoles(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_INS_UPD_UserRoleRights(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_SEL_UserRoles_Result> USP_SEL_UserRoles(params object[] parameters) => Query<USP_SEL_UserRoles_Result>(parameters);
-        public virtual List<USP_SEL_UserRoleRights_Result> USP_SEL_UserRoleRights(params object[] parameters) => Query<USP_SEL_UserRoleRights_Result>(parameters);
-        public virtual List<FindSecurity_Result> FindSecurity(params object[] parameters) => Query<FindSecurity_Result>(parameters);
-        public virtual int AddSecurity(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_DEL_UserMaster(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_DEL_UserRoles(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual int USP_INS_UPD_UserConsignee(params object[] parameters) => ExecuteNoCount(parameters);
-        public virtual List<USP_SEL_UserConsignee_Result> USP_SEL_UserConsignee(params object[] parameters) => Query<USP_SEL_UserConsignee_Result>(parameters);
-        public virtual int USP_DEL_UserConsignee(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<findUserLogin_Result> findUserLogin(params object[] parameters) => Query<findUserLogin_Result>(parameters);
+        public List<USP_GET_Max_UserName_Result> USP_GET_Max_UserName(params object[] parameters) => Query<USP_GET_Max_UserName_Result>(parameters);
+        public List<USP_SEL_UserLog_Result> USP_SEL_UserLog(params object[] parameters) => Query<USP_SEL_UserLog_Result>(parameters);
+        public int updateUserPassword(params object[] parameters) => ExecuteNoCount(parameters);
+        public int AddUserLoginLog(params object[] parameters) => ExecuteNoCount(parameters);
+        public int UpdateUserLoginLog(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<GetMenuRights_Result> GetMenuRights(params object[] parameters) => Query<GetMenuRights_Result>(parameters);
+        public List<FindUsers_Result> FindUsers(params object[] parameters) => Query<FindUsers_Result>(parameters);
+        public int AddUser(params object[] parameters) => ExecuteNoCount(parameters);
+        public int UpdateUser(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<FindMenu_Result> FindMenu(params object[] parameters) => Query<FindMenu_Result>(parameters);
+        public int DeleteUser(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_UserRoles(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_UserRoleRights(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_UserRoles_Result> USP_SEL_UserRoles(params object[] parameters) => Query<USP_SEL_UserRoles_Result>(parameters);
+        public List<USP_SEL_UserRoleRights_Result> USP_SEL_UserRoleRights(params object[] parameters) => Query<USP_SEL_UserRoleRights_Result>(parameters);
+        public List<FindSecurity_Result> FindSecurity(params object[] parameters) => Query<FindSecurity_Result>(parameters);
+        public int AddSecurity(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_DEL_UserMaster(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_DEL_UserRoles(params object[] parameters) => ExecuteNoCount(parameters);
+        public int USP_INS_UPD_UserConsignee(params object[] parameters) => ExecuteNoCount(parameters);
+        public List<USP_SEL_UserConsignee_Result> USP_SEL_UserConsignee(params object[] parameters) => Query<USP_SEL_UserConsignee_Result>(parameters);
+        public int USP_DEL_UserConsignee(params object[] parameters) => ExecuteNoCount(parameters);
     }
 
     public partial class UserMaster
