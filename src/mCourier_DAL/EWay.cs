@@ -36,8 +36,16 @@ namespace mCourier_DAL
     public partial class USP_RPT_OFDConsolidatedEWayBill_Result : BookingEWayBill { }
     public partial class BookingEWayBill
     {
-        public long? BEWId { get; set; } public int? BookingId { get; set; } public string EWayBillNo { get; set; } public DateTime? ExpiryDate { get; set; } public string InvoiceNo { get; set; }
-         public string fullCNoteNo { get; set; } public string vehicleNo { get; set; } public string conEWBillNo { get; set; }
+        public long? BEWId { get; set; } public int? BookingId { get; set; } public string EWayBillNo { get; set; }
+        public string EWayBillDate { get; set; } public DateTime? ExpiryDate { get; set; } public string CosignorName { get; set; }
+        public string ConsignorGSTIN { get; set; } public string TransporterName { get; set; } public string TransporterGSTIN { get; set; }
+        public string InvoiceNo { get; set; } public decimal? InvoieValue { get; set; } public string InvDate { get; set; }
+        public string JsonData { get; set; } public bool? SkipExt { get; set; } public string fullCNoteNo { get; set; }
+        public string vehicleNo { get; set; } public string conEWBillNo { get; set; }
     }
-    public partial class APIHitLog { public string eWayNo { get; set; } }
+    public partial class APIHitLog
+    {
+        public long? Id { get; set; } public string APIName { get; set; } public string eWayNo { get; set; } public bool? IsSuccess { get; set; }
+        public string Response { get; set; } public DateTime? HitDate { get; set; }
+    }
 }

@@ -100,7 +100,7 @@ namespace mCourier_DAL
     public partial class USP_RPT_OGM_Tracking_Result : OGMPendingInward { }
     public partial class USP_SEL_DailyActivity_Result : RptGroup { }
     public partial class USP_RPT_DashboardNotification_Result : RptGroup { }
-    public partial class USP_RPT_SheetListing_Result : BookingMaster { public string sheetNo{get;set;} }
+    public partial class USP_RPT_SheetListing_Result : BookingMaster { }
     public partial class USP_RPT_SheetListingPrint_Result : USP_RPT_SheetListing_Result { }
     public partial class USP_RPT_CNoteAllotment_Result : CNoteAlloteBranch { }
     public partial class USP_RPT_OGMOutbase_Result : OGMPendingInward { }

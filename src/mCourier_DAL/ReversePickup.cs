@@ -15,6 +15,16 @@ namespace mCourier_DAL
     public partial class USP_SEL_ReversePickups_Result : ReversePickup { }
     public partial class USP_Sel_ReversePickupLog_Result : ReversePickupLog { }
     public partial class USP_SEL_ReversePickupByDeviceNumber_Result : ReversePickup { }
-    public partial class ReversePickupLog { public string pickupStatus { get; set; } public string pickupRemarks { get; set; } }
-    public partial class ReversePickup : ReversePickupLog { public int? branchId { get; set; } public string CustomerName { get; set; } public string DeviceNumber { get; set; } }
+    public partial class ReversePickupLog
+    {
+        public int? RPId { get; set; } public string pickupStatus { get; set; } public string pickupDate { get; set; }
+        public string issueTicket { get; set; } public string pickupRemarks { get; set; } public DateTime? LogDate { get; set; }
+    }
+    public partial class ReversePickup : ReversePickupLog
+    {
+        public int? branchId { get; set; } public int? MBranchId { get; set; } public string UploadDate { get; set; }
+        public string CustId { get; set; } public string CustomerName { get; set; } public string MobileNo { get; set; }
+        public string DeviceNumber { get; set; } public string CustomerAddress { get; set; } public string City { get; set; }
+        public string PinCode { get; set; } public string AreaName { get; set; } public string Remarks { get; set; }
+    }
 }

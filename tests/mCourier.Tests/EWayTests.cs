@@ -13,13 +13,15 @@ namespace mCourier.Tests
         public void BookingEWayBills()
         {
             var e = new EWay_BAL(); int id = BookingTests.Book("EW" + R, R);
-            string json = "{\"status_cd\":\"1\",\"data\":{\"ewbNo\":" + R + ",\"docNo\":\"D1\",\"itemList\":[{\"itemNo\":1,\"productName\":\"Tea\"},{\"itemNo\":2}],\"VehiclListDetails\":[{\"vehicleNo\":\"MH01\"}]}}";
+            string json = "{\"status_cd\":\"1\",\"data\":{\"ewbNo\":" + R + ",\"docNo\":\"D1\",\"fromTrdName\":\"Ram\",\"itemList\":[{\"itemNo\":1,\"productName\":\"Tea\"},{\"itemNo\":2}],\"VehiclListDetails\":[{\"vehicleNo\":\"MH01\"}]}}";
             e.SaveBookingEWayBill(id, "E" + R, "", DateTime.Now, "", "", "", "", "I1", 10, "", json, 7, 1);
             e.SaveBookingEWayBill(id, "F" + R, "", DateTime.Now, "", "", "", "", "I2", 10, "", "{}", 7, 1);
             Assert.Equal(2, e.SelBookingEWayBill(id, "").Count);
             Assert.Equal(2L, Db.Sql($"SELECT COUNT(*) FROM EWayItemData JOIN EWayData USING(EWId) WHERE ewbNo={R}"));
+            Assert.Equal("Ram", Db.Sql($"SELECT fromTrdName FROM EWayData WHERE ewbNo={R}"));
             e.DeleteBookingEWayBill(id, "F" + R);
-            Assert.Equal("I1", e.SelBookingEWayBill(id, "").Single().InvoiceNo);
+            var b = e.SelBookingEWayBill(id, "").Single();
+            Assert.Equal(("I1", 10m, json), (b.InvoiceNo, b.InvoieValue.Value, b.JsonData));
         }
 
         [Fact]

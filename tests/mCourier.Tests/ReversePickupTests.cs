@@ -17,7 +17,7 @@ namespace mCourier.Tests
             Assert.Equal(id, r.SaveReversePickup(id, B, 1, "2024-02-01", "C", "Asha K", "9", "D" + B, "", "", "", "", "", 7));
             Assert.Equal(2, r.selReversePickup(B, 0, "2024-02-01", "2024-02-03", "All").Count);
             var p = r.selReversePickup(B, 1, "", "", "Picked").Single();
-            Assert.Equal(("Asha K", "Picked"), (p.CustomerName, p.pickupStatus));
+            Assert.Equal((id, "Asha K", "Picked"), (p.RPId.Value, p.CustomerName, p.pickupStatus));
             Assert.Equal("ok", r.selReversePickupLogs(id).Single().pickupRemarks);
             Assert.Equal("Ravi", r.selRevPickupByDeviceNumber("E" + B).Single().CustomerName);
         }
