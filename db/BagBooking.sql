@@ -8,7 +8,7 @@ p_otc VARCHAR(50),p_vouherNo VARCHAR(50),p_remarks VARCHAR(200),p_reason VARCHAR
 p_totalPcs INT,OUT p_retParams BIGINT)
 BEGIN
 REPLACE INTO OGMBagBookingMaster VALUES(NULLIF(p_bagBMId,0),p_branchId,p_bagBNo,p_outwardDate,p_modeId,p_forwardTo,p_otc,p_vouherNo,p_remarks,p_reason,p_userId,
-p_isConfirm,p_totalWt,p_totalComWt,p_totalPcs);
+IFNULL((SELECT isConfirm FROM OGMBagBookingMaster WHERE bagBMId=p_bagBMId),p_isConfirm),p_totalWt,p_totalComWt,p_totalPcs);
 SET p_retParams=IF(p_bagBMId>0,p_bagBMId,LAST_INSERT_ID());
 END//
 CREATE PROCEDURE USP_INS_UPD_OGMBagBookingDetails(p_bagBDID BIGINT,p_bagBMID INT,p_OGMOutwardMId INT,p_bagNo VARCHAR(50),p_ogmNo VARCHAR(50),p_ogmDate DATETIME,

@@ -13,7 +13,7 @@ SELECT * FROM BookingMaster WHERE NOT IsConfirm AND p_bookingId IN(0,bID) AND p_
 CREATE PROCEDURE USP_UPD_BookingIsConfirm(p_bookingId INT,p_isConfirm BOOL)
 UPDATE BookingMaster SET IsConfirm=p_isConfirm WHERE bID=p_bookingId//
 CREATE PROCEDURE USP_GET_BookingByCNote(p_fullCNoteNo TEXT)
-SELECT *,sheetBookingBranchId SBBranchId FROM BookingMaster WHERE fullCNoteNo=p_fullCNoteNo//
+SELECT *,IF(sheetBookingBranchId=0,branchId,sheetBookingBranchId) SBBranchId FROM BookingMaster WHERE fullCNoteNo=p_fullCNoteNo//
 CREATE PROCEDURE USP_SEL_MAX_CNote(p_branchId INT,p_product TEXT)
 SELECT MAX(CAST(cNoteNo AS INT)) MaxCNote FROM BookingMaster WHERE branchId=p_branchId AND p_product IN('','0',pID)//
 CREATE PROCEDURE USP_SEL_MAX_SheetNo(p_branchId INT)

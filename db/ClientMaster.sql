@@ -18,7 +18,7 @@ CREATE PROCEDURE USP_CREATE_Client_User(p_clientId INT, p_createdBy INT, OUT p_s
 BEGIN
   INSERT INTO UserMaster (UserName, Password, UType, fullName, mobile, email, createdBy, docId, isActive) SELECT uName, uPWD, 'Client', companyName, mobileNo, emailID,
   p_createdBy, clientID, 1 FROM ClientMaster WHERE clientID = p_clientId AND NOT EXISTS (SELECT 1 FROM UserMaster WHERE UserName = uName);
-  SELECT IFNULL(MAX(u_id), 0) INTO p_sp FROM UserMaster WHERE UserName = (SELECT uName FROM ClientMaster WHERE clientID = p_clientId);
+  SELECT IFNULL(MAX(u_id), 0) INTO p_sp FROM UserMaster WHERE docId = p_clientId AND UType = 'Client';
 END//
 CREATE PROCEDURE USP_INS_UPD_ClientODACharges(p_cODAId BIGINT, p_clientId INT, p_typeId VARCHAR(50), p_destinationId INT, p_odaCharges DECIMAL(18,2), p_userId INT)
 REPLACE ClientODACharges VALUES (p_cODAId, p_clientId, p_typeId, p_destinationId, p_odaCharges)//

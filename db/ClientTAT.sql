@@ -1,7 +1,7 @@
 CREATE TABLE ClientTAT (ClTatId INT AUTO_INCREMENT PRIMARY KEY, BranchId INT, ClientId INT, CityId INT, TatType VARCHAR(50), TatDays INT, TatHours INT, UNIQUE (BranchId, ClientId, CityId, TatType));
 DELIMITER //
 CREATE PROCEDURE USP_SEL_ClientTAT(p_ClTatId INT, p_BranchID INT)
-SELECT * FROM ClientTAT WHERE p_ClTatId IN (0, ClTatId) AND p_BranchID IN (0, BranchId)//
+SELECT t.*, companyName FROM ClientTAT t LEFT JOIN ClientMaster c ON c.clientID = t.ClientId WHERE p_ClTatId IN (0, ClTatId) AND p_BranchID IN (0, t.BranchId)//
 CREATE PROCEDURE USP_DEL_ClientTAT(p_ClTatId INT)
 DELETE FROM ClientTAT WHERE ClTatId = p_ClTatId//
 CREATE PROCEDURE USP_INS_UPD_ClientTAT(p_ClTatId INT, p_BranchId INT, p_ClientId INT, p_CityId INT, p_TatType VARCHAR(50), p_TatDays INT, p_TatHours INT, p_CreatedBy INT, OUT p_sp BIGINT)

@@ -27,7 +27,7 @@ SELECT m.imId, m.billNo, m.billDate, m.grossAmt NetForCommission, SUM(d.paidComm
 -- commPaidStatus 1: paid, 2: not paid
 CREATE PROCEDURE USP_GET_InvoiceMaster_ForEmpCommList(p_imId INT, p_branchId INT, p_branchType VARCHAR(50), p_billingId INT, p_crossingType VARCHAR(50), p_fromDate VARCHAR(20), p_toDate VARCHAR(20), p_invType INT, p_invStatus INT, p_commPaidStatus INT, p_empID INT, p_crNO VARCHAR(50), p_recFromDate VARCHAR(20), p_recToDate VARCHAR(20))
 SELECT m.*, c.companyName, (SELECT SUM(paidCommAmount) FROM EmployeeCommissionDetail WHERE IMId=m.imId) paidCommAmount FROM InvoiceMaster m LEFT JOIN ClientMaster c ON m.branchType='CLIENT' AND c.clientID=m.billId
-WHERE p_imId IN(0,m.imId) AND p_branchId IN(0,m.branchId) AND p_branchType IN('','All',m.branchType) AND p_billingId IN(0,m.billId) AND p_crossingType IN('','All',m.crossingType) AND fnBillPeriod(m.billDate,p_fromDate,p_toDate) AND p_invStatus IN(0,m.invStatus) AND p_empID IN(0,c.dbid) AND (p_invType=0 OR (m.IRN>'')=(p_invType=1))
+WHERE p_imId IN(0,m.imId) AND p_branchId IN(0,m.branchId) AND p_branchType IN('','All',m.branchType) AND p_billingId IN(0,m.billId) AND p_crossingType IN('','All',m.crossingType) AND fnBillPeriod(m.billDate,p_fromDate,p_toDate) AND p_invStatus IN(0,m.invStatus) AND p_empID IN(0,c.dbid) AND (p_invType=0 OR (IFNULL(m.IRN,'')>'')=(p_invType=1))
 AND p_commPaidStatus IN(0,2-EXISTS(SELECT 1 FROM EmployeeCommissionDetail WHERE IMId=m.imId)) AND (p_crNO='' OR m.imId IN(SELECT IMId FROM EmployeeCommissionDetail JOIN EmployeeCommission USING(ECId) WHERE CRNo=p_crNO))
 AND (p_recFromDate='' AND p_recToDate='' OR m.imId IN(SELECT imid FROM InvoiceReceipt WHERE fnBillPeriod(vouDate,p_recFromDate,p_recToDate)))//
 DELIMITER ;

@@ -29,7 +29,7 @@ SELECT MAX(SUBSTRING(inwardNo,LENGTH(p_prefix)+1)+0) maxNo FROM LocalInwardMaste
 CREATE PROCEDURE USP_UPD_LocalInwardIsConfirm(p_limId INT,p_isConfirm BOOL)
 UPDATE LocalInwardMaster SET isConfirm=p_isConfirm WHERE limId=p_limId//
 CREATE PROCEDURE USP_UPD_LocalOutwardDetails(p_lodId INT,p_cNoteNo VARCHAR(50),p_isReceived BOOL,p_receivedBy INT)
-UPDATE LocalOutwardDetails SET isReceived=p_isReceived WHERE lodId=p_lodId OR(p_lodId=0 AND fullCNoteNo=p_cNoteNo)//
+UPDATE LocalOutwardDetails SET isReceived=p_isReceived,receivedBy=p_receivedBy WHERE lodId=p_lodId OR(p_lodId=0 AND fullCNoteNo=p_cNoteNo)//
 CREATE PROCEDURE USP_DEL_LocalInwardDetails(p_lidid INT)
 DELETE FROM LocalInwardDetails WHERE lidId=p_lidid//
 CREATE PROCEDURE USP_DEL_LocalInward(p_limId INT)
@@ -52,13 +52,14 @@ AND(p_fromDate='' OR ogmIDate>=p_fromDate) AND(p_toDate='' OR DATE(ogmIDate)<=p_
 CREATE PROCEDURE USP_UPD_OGMInwardIsConfirm(p_ogmId INT,p_isConfirm BOOL)
 UPDATE OGMInwardMaster SET isConfirm=p_isConfirm WHERE OGMIMId=p_ogmId//
 CREATE PROCEDURE USP_UPD_OGMOutwardDetails(p_OGMODId INT,p_cNoteNo VARCHAR(50),p_isReceived BOOL,p_receivedBy INT)
-UPDATE OGMOutwardDetails SET isReceived=p_isReceived WHERE OGMDId=p_OGMODId OR(p_OGMODId=0 AND p_cNoteNo IN(cNoteNo,fullCNoteNo))//
+UPDATE OGMOutwardDetails SET isReceived=p_isReceived,receivedBy=p_receivedBy WHERE OGMDId=p_OGMODId OR(p_OGMODId=0 AND p_cNoteNo IN(cNoteNo,fullCNoteNo))//
 CREATE PROCEDURE USP_SEL_PND_OGMInwardByOGMOutNo(p_ogmNo VARCHAR(50),p_cnoteno VARCHAR(50),p_forwardedto INT,p_outwardType VARCHAR(50),p_isReceived BOOL)
 SELECT d.*,m.ogmNo,m.outwardDate FROM OGMOutwardDetails d JOIN OGMOutwardMaster m USING(OGMMId) WHERE(p_ogmNo='' OR ogmNo=p_ogmNo)
 AND(p_cnoteno='' OR p_cnoteno IN(cNoteNo,fullCNoteNo)) AND(p_forwardedto=0 OR forwardedId=p_forwardedto)
 AND(p_outwardType IN('','All') OR outTypeId=p_outwardType) AND isReceived=p_isReceived//
 CREATE PROCEDURE USP_SEL_PND_OGMInwardByPCNoteNo(p_cNoteNo VARCHAR(50),p_isReceived BOOL)
-CALL USP_SEL_PND_OGMInwardByOGMOutNo('',p_cNoteNo,0,'',p_isReceived)//
+SELECT d.*,m.ogmNo,m.outwardDate FROM OGMOutwardDetails d JOIN OGMOutwardMaster m USING(OGMMId) WHERE(p_cNoteNo IN(cNoteNo,fullCNoteNo)
+OR OGMDId IN(SELECT ogmoutwardDID FROM OGMOutwardPcsDetails WHERE pcNote=p_cNoteNo)) AND isReceived=p_isReceived//
 CREATE PROCEDURE USP_GET_OGMInwardDetails(p_ogmInwardMID INT,p_ogmInwardDID INT)
 SELECT * FROM OGMInwardRow WHERE(p_ogmInwardMID=0 OR OGMIMId=p_ogmInwardMID) AND(p_ogmInwardDID=0 OR OGMIDId=p_ogmInwardDID)//
 CREATE PROCEDURE USP_GET_OGMInwardDetailsByOGMNo(p_ogmNO VARCHAR(50))

@@ -10,7 +10,7 @@ p_otc VARCHAR(50),p_vouherNo VARCHAR(50),p_remarks VARCHAR(200),p_reason VARCHAR
 p_totalPcs INT,OUT p_retVal BIGINT)
 BEGIN
 REPLACE INTO OGMBagForwardMaster VALUES(NULLIF(p_bagFMId,0),p_branchId,p_bagFNo,p_outwardDate,p_modeId,p_forwardTo,p_otc,p_vouherNo,p_remarks,p_reason,p_userId,
-p_isConfirm,p_totalWt,p_totalComWt,p_totalPcs);
+IFNULL((SELECT isConfirm FROM OGMBagForwardMaster WHERE bagFMId=p_bagFMId),p_isConfirm),p_totalWt,p_totalComWt,p_totalPcs);
 SET p_retVal=IF(p_bagFMId>0,p_bagFMId,LAST_INSERT_ID());
 END//
 CREATE PROCEDURE USP_INS_UPD_OGMBagForwardDetails(p_bagFDID BIGINT,p_bagFMID INT,p_OGMOutwardMId INT,p_bagNo VARCHAR(50),p_ogmNo VARCHAR(50),p_ogmDate DATETIME,

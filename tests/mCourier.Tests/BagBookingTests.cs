@@ -17,6 +17,7 @@ public class BagBookingTests
         foreach (var x in new[] { g, g + "x" })
             k.InsertUpdateOGMBagBookingDetail(0, m, 7, x, "O", DateTime.Today, "P", "A", "B", 2m, 2m, 1, 1, 1);
         k.udpateIsConfirm(m);
+        k.InsertUpdateOGMBagBookingMaster(m, b, n + 4, DateTime.Today, "Air", b + 1, "", "", "", "", 5m, 5m, 2, 1);
         long d = k.selOGMBagBookingDetails(0, m, 7).Single(x => x.bagNo == g).bagBDID.Value;
         Assert.Equal((2, 6L, true, 1, 0, 0, 1), (k.selOGMBagBookingMaster(b, "", "").Count, k.selMaxOGMBagBookingNo(n)[0].maxNo,
             k.selOGMBagBookingMaster(b, "", "").Single(x => x.bagBMId == m).isConfirm, k.checkBagBooking(b + 1, g).Count,

@@ -17,6 +17,7 @@ public class ClientMasterTests
         Assert.Equal(user, bal.CreateClientUser(id, 1));
         Assert.Equal(id + "", Db.Sql($"SELECT docId FROM UserMaster WHERE u_id = {user}") + "");
         Assert.Equal(0, bal.CreateClientUser(-1, 1));
+        Assert.Equal(0, bal.CreateClientUser(Convert.ToInt32(Db.Sql($"INSERT INTO ClientMaster(uName) SELECT uName FROM ClientMaster WHERE clientID={id};SELECT LAST_INSERT_ID()")), 1));
     }
 
     [Fact]

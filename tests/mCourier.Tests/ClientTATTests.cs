@@ -24,5 +24,8 @@ public class ClientTATTests
         bal.DeleteClientTAT(t[1].ClTatId.Value);
         bal.DeleteAllClientTAT(2, b);
         Assert.Equal(1, bal.selClientTATSummary(0, b).Single().TotalCity);
+        Db.Sql($"INSERT INTO ClientMaster(clientID,companyName) VALUES({b},'Co{b}')");
+        bal.InsertUpdateClientTAT(0, b, b, 10, "Air", 1, 0, 1);
+        Assert.Equal("Co" + b, bal.selClientTAT(0, b).Single(x => x.ClientId == b).companyName);
     }
 }

@@ -27,7 +27,7 @@ public class InwardTests
         Assert.Single(w.selLocalInwardMaster(b, "", "", 0, ""));
         Db.Sql($"INSERT INTO LocalOutwardDetails(fullCNoteNo) VALUES('{c}')");
         w.UpdateLocalOutward(0, c, true, b);
-        Assert.Equal(true, Db.Sql($"SELECT isReceived FROM LocalOutwardDetails WHERE fullCNoteNo='{c}'"));
+        Assert.Equal($"1 {b}", Db.Sql($"SELECT CONCAT_WS(' ',isReceived,receivedBy) FROM LocalOutwardDetails WHERE fullCNoteNo='{c}'"));
     }
 
     [Fact]
@@ -54,7 +54,10 @@ public class InwardTests
         Db.Sql($"INSERT INTO OGMOutwardMaster(ogmNo,forwardedId,outTypeId) VALUES('{o}',{b},'P');INSERT INTO OGMOutwardDetails(OGMMId,cNoteNo,isReceived)" +
             $" SELECT OGMMId,x,0 FROM OGMOutwardMaster,(SELECT '{c}' x UNION SELECT '{c}y') t WHERE ogmNo='{o}'");
         Assert.Equal(2, w.selPendingOGMInwardByOGMOutNo(o, "", b, "All", false).Count);
-        w.UpdateOGMOutward(w.selPendingOGMInwardByPCNoteNo(c, false).Single().OGMDId.Value, c, true, b);
+        int d = w.selPendingOGMInwardByPCNoteNo(c, false).Single().OGMDId.Value;
+        new Outward_BAL().saveOGMOutwardPcsDetails(0, d, c + "p", 1, 0, 1, "");
+        w.UpdateOGMOutward(d, c, true, b);
+        Assert.Equal((d, (object)b), (w.selPendingOGMInwardByPCNoteNo(c + "p", true).Single().OGMDId.Value, Db.Sql($"SELECT receivedBy FROM OGMOutwardDetails WHERE OGMDId={d}")));
         Assert.Single(w.selPendingOGMInwardByOGMOutNo("", "", b, "P", false));
         w.InsertUpdateOGMInwardDetails(0, (int)w.InsertUpdateOGMInwardMaster(0, "", t, b, "", 1), 1, "", c, c, 1, 0, 1, 0, "", true, 1);
         Assert.Single(w.GET_OGMInwardDetailsByOGMNo(o));

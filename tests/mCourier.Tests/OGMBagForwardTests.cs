@@ -17,6 +17,7 @@ public class OGMBagForwardTests
         foreach (var (x, id) in new[] { (g, m), (g + "x", m), (g, m2) })
             f.InsertUpdateOGMBagForwardDetail(0, id, 7, x, "O", DateTime.Today, "P", "A", "B", 2m, 2m, 1, 1, 1);
         f.udpateIsConfirm(m);
+        f.InsertUpdateOGMBagForwardMaster(m, b, n + 1, DateTime.Today, "Air", b + 1, "", "", "", "", 5m, 5m, 2, 1);
         long d = f.selOGMBagForwardDetails(0, m, 0).Single(x => x.bagNo == g).bagFDID.Value;
         Assert.Equal((true, 2, 2L, 2, 1, 0, 1), (f.selOGMBagForwardMaster(b, "", "").Single().isConfirm,
             f.selOGMBagForwardMaster(0, $"{DateTime.Today:yyyy-MM-dd}", "").Count(x => x.bagFNo.StartsWith(n)), f.selMaxOGMBasNo(n)[0].maxNo,

@@ -11,9 +11,10 @@ public class OutForDeliveryTests
     public void DeliveredRunSheetSendsSms()
     {
         var url = Gateway.Url;
-        BookingTests.Book(c, r);
+        var i = "INSERT INTO BranchMaster (branchName) VALUES ";
+        BookingTests.Book(c, Convert.ToInt32(Db.Sql($"{i}('X');{i}('B{r}');SELECT LAST_INSERT_ID()")));
         b.updateRunhseet(1,"Delivered","Mohan","",1,true,c,0,false,"");
-        Assert.Contains("99: Your Consignment " + c + " booked by Swiftline-", Gateway.Sent());
+        Assert.Contains($"99: Your Consignment {c} booked by Swiftline-B{r} successfully", Gateway.Sent());
     }
     [Fact]
     public void DeliveryRunSheetsAndStatus()
