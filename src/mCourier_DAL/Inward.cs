@@ -71,7 +71,8 @@ namespace mCourier_DAL
     public partial class OGMPendingInward : CNoteRow
     {
         public int? OGMDId {get;set;} public int? OGMMId {get;set;} public int? destination {get;set;} public string ogmNo {get;set;}
-        public string bagNo {get;set;} public DateTime? outwardDate {get;set;} public bool? isReceived {get;set;}
+        public string bagNo {get;set;} public DateTime? outwardDate {get;set;} public bool? isReceived {get;set;} public int? forwardedId {get;set;}
+        public string otc {get;set;} public string doxType {get;set;} public string outTypeId {get;set;} public bool? isPrime {get;set;}
     }
     public partial class CNoteRow
     {

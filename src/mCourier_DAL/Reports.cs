@@ -62,7 +62,7 @@ namespace mCourier_DAL
         public List<USP_SEL_Quotation_ByBranchName_Result> USP_SEL_Quotation_ByBranchName(params object[] parameters) => Query<USP_SEL_Quotation_ByBranchName_Result>(parameters);
     }
 
-    public partial class USP_RPT_RunSheetList_Branch_Result : OutForDeliveryDetails { }
+    public partial class USP_RPT_RunSheetList_Branch_Result : OFDRpt { }
     public partial class USP_RPT_RTOIncoming_Branch_Result : RTOMaster { }
     public partial class USP_RPT_OGMOutwardParcel_Branch_Result : OGMPendingInward { }
     public partial class USP_RPT_OGMInwardParcel_Branch_Result : OGMPendingInward { }
@@ -70,11 +70,11 @@ namespace mCourier_DAL
     public partial class USP_RPT_OGMInwardDocument_Branch_Result : OGMPendingInward { }
     public partial class USP_RPT_PendingManifest_Branch_Result : OGMPendingInward { }
     public partial class USP_RPT_LocalInwardParcelSummary_Branch_Result : RptGroup { }
-    public partial class USP_RPT_LocalInwardParcelListing_Branch_Result : CNoteRow { }
+    public partial class USP_RPT_LocalInwardParcelListing_Branch_Result : LocalInRpt { }
     public partial class USP_RPT_Notification_Branch_Result : Notification { }
     public partial class USP_RPT_LocalOutwardParcel_Branch_Result : LocalOutwardDetails { }
     public partial class USP_RPT_LocalOutwardDocument_Branch_Result : LocalOutwardDetails { }
-    public partial class USP_RPT_LocalInwardParcel_Branch_Result : CNoteRow { }
+    public partial class USP_RPT_LocalInwardParcel_Branch_Result : LocalInRpt { }
     public partial class USP_RPT_SelfBookingParcel_Branch_Result : BookingMaster { }
     public partial class USP_RPT_ComplaintRegister_Branch_Result : ComplaintsMaster { }
     public partial class USP_RPT_OutgoingSummary_Branch_Result : RptGroup { }
@@ -94,7 +94,7 @@ namespace mCourier_DAL
     public partial class USP_RPT_OutgoingSummary_ByMonth_Admin_BranchDetail_Result : RptGroup { }
     public partial class USP_RPT_BranchList_Result : BranchMaster { }
     public partial class USP_RPT_OutwardConsignmentListing_Result : BookingMaster { }
-    public partial class USP_RPT_DeliveryStatusReport_Result : OutForDeliveryDetails { }
+    public partial class USP_RPT_DeliveryStatusReport_Result : OFDRpt { }
     public partial class USP_RPT_AreaList_Result : AreaMaster { }
     public partial class USP_RPT_DeliveryStatement_Result : USP_GET_DelStaMaster_Result { }
     public partial class USP_RPT_OGM_Tracking_Result : OGMPendingInward { }
@@ -104,7 +104,7 @@ namespace mCourier_DAL
     public partial class USP_RPT_SheetListingPrint_Result : USP_RPT_SheetListing_Result { }
     public partial class USP_RPT_CNoteAllotment_Result : CNoteAlloteBranch { }
     public partial class USP_RPT_OGMOutbase_Result : OGMPendingInward { }
-    public partial class USP_RPT_POD_Stock_Result : OutForDeliveryDetails { }
+    public partial class USP_RPT_POD_Stock_Result : OFDRpt { }
     public partial class USP_RPT_Booking_Stock_Result : BookingMaster { }
     public partial class USP_RPT_DeliveryStatusReport_NEW_Result : BookingMaster { public string delStatus{get;set;} }
     public partial class USP_RPT_OutgoingSummary_Branch_BranchDetail_Result : RptGroup { }
@@ -121,5 +121,7 @@ namespace mCourier_DAL
     public partial class USP_GET_CrossingOutwardCNote_Result : OGMPendingInward { }
     public partial class USP_GET_CrossingInwardCNote_Result : OGMInwardRow { }
     public partial class USP_SEL_Quotation_ByBranchName_Result : USP_SEL_Quotation_ByBillingId_Result { }
+    public partial class OFDRpt : OutForDeliveryDetails { public int? branchId{get;set;} public DateTime? odDate{get;set;} public int? dbId{get;set;} public int? areaId{get;set;} public string drsNo{get;set;} }
+    public partial class LocalInRpt : CNoteRow { public string inwardNo{get;set;} public DateTime? inwarddate{get;set;} public int? destinationId{get;set;} public int? receivedBy{get;set;} }
     public partial class RptGroup { public string Name{get;set;} public int? Total{get;set;} public int? totalPcs{get;set;} public decimal? netAmt{get;set;} }
 }

@@ -16,15 +16,17 @@ public class ReportsTests
         + $"INSERT OGMOutwardDetails(OGMMId,fullCNoteNo,isReceived)VALUES({r},'{c}a',0),({r},'{c}c',1);"
         + $"INSERT OutForDeliveryMaster(odId,branchId)VALUES({r},{r});"
         + $"INSERT OutForDeliveryDetails(odId,fullCNoteNo,delStatus)VALUES({r},'{c}a','Delivered'),({r},'{c}b',NULL);"
-        + $"INSERT CNoteAlloteBranch(branchId,prefix,startNo,endNo)VALUES({r},'RP',{r},{r+9})");
+        + $"INSERT CNoteAlloteBranch(branchId,prefix,startNo,endNo)VALUES({r},'RP',{r},{r+9});"
+        + $"INSERT LocalOutwardMaster(lomId,branchID,outwarddate)VALUES({r},{r},NOW());INSERT LocalOutwardDetails(lomId,fullCNoteNo)VALUES({r},'{c}a');"
+        + $"INSERT RTOMaster(rtomId,branchID)VALUES({r},{r});INSERT RTODetails(rtomId,fullCNoteNo)VALUES({r},'{c}a')");
     }
     [Fact]
-    public void Tracking() => Assert.Equal($"Booked Manifested Delivered 2 {r} 2 0",string.Join(" ",b.selCNoteTracking(c+"a",e).Select(s=>s.Step))
+    public void Tracking() => Assert.Equal($"Booked Manifested Local Outward Delivered RTO 2 {r} 2 0",string.Join(" ",b.selCNoteTracking(c+"a",e).Select(s=>s.Step))
         + $" {b.selMultiTracking($"{c}a,{c}b").Count} {b.selCNoteAllotmentTracking(c,e)[0].branchId} {b.RPT_OGMTracking(c).Count} {b.GET_INOutScanDetails(e,e,e,0,e,c,e).Count}");
     [Fact]
     public void BranchRegisters()
     {
-        Assert.Equal($"2 2 2 {c}a 2",$"{b.RPT_RunSheetList(e,e,0,0,e,e,false,r,0).Count} {b.RPT_OGMOutwardParcel(e,e,0,e,e,false,r,0).Count} {b.RPT_OGMInwardParcel(e,e,0,c,e,e,false,false,r,0).Count} {b.RPT_PendingManifest(e,e,r,0).Single().fullCNoteNo} {b.RPT_SelfBookingParcel_Branch(e,e,0,false,e,e,e,e,e,0,e,e,r,0).Count}");
+        Assert.Equal($"2 2 0 2 {c}a 2",$"{b.RPT_RunSheetList(e,e,0,0,e,e,false,r,0).Count} {b.RPT_OGMOutwardParcel(e,e,0,e,e,false,r,0).Count} {b.RPT_OGMOutwardParcel(e,e,0,e,e,true,r,0).Count} {b.RPT_OGMInwardParcel(e,e,0,c,e,e,false,false,r,0).Count} {b.RPT_PendingManifest(e,e,r,0).Single().fullCNoteNo} {b.RPT_SelfBookingParcel_Branch(e,e,0,false,e,e,e,e,e,0,e,e,r,0).Count}");
         b.RPT_OGMOutwardDocument(e,e,0,e,false,r,0);b.RPT_OGMInwardDocument(e,e,0,e,e,false,r,0);b.RPT_RTOIncoming(e,e,e,0,e,r,0);
         b.RPT_LocalInwardParcelSummary(e,e,0,0,r,0);b.RPT_LocalInwardParcelListing(e,e,0,r,0);b.RPT_LocalInwardParcel(e,e,0,r,0);
         b.RPT_LocalOutwardParcel(e,e,r,0);b.RPT_LocalOutwardDocument(e,e,r,0);b.RPT_Notification_Branch(e,e,e,e,r,0);b.RPT_ComplaintRegister_Branch(e,e,e,e,r,0);
@@ -47,7 +49,9 @@ public class ReportsTests
     [Fact]
     public void Listings()
     {
-        Assert.Equal($"2 {c}a 2 {c} 0 2",$"{b.selOutwardConsignmentListing(r+"",r+1+"",r,0).Count} {b.RPT_DeliveryStatusReport_NEW(0,e,e,r,0,0,0,e,"Delivered").Single().fullCNoteNo} {b.selDeliveryStatusReport(r,e,e,0,0,0,e,e,e).Count} {b.selManifestSummary(0,e,e,r,"Pending",e,e,0).Single().ogmNo} {b.selManifestSummary(0,e,e,r,"Received",e,e,0).Count} {b.selCrossingOutwardCNote(r).Count}");
+        Db.Sql($"INSERT OutForDeliveryMaster(odId,branchId,odDate)VALUES({r+1},{r},NOW());INSERT OutForDeliveryDetails(odId,fullCNoteNo,delStatus)VALUES({r+1},'{c}b','Undelivered');"
+            + $"INSERT DirectDelivery(fullCNoteNo,delStatus,delDate)VALUES('{c}b','Delivered',NOW()+INTERVAL 1 HOUR)");
+        Assert.Equal($"2 20 3 {c} 0 2",$"{b.selOutwardConsignmentListing(r+"",r+1+"",r,0).Count} {b.RPT_DeliveryStatusReport_NEW(0,e,e,r,0,0,0,e,"Delivered").Count}{b.RPT_DeliveryStatusReport_NEW(0,e,e,r,0,0,0,e,"Undelivered").Count} {b.selDeliveryStatusReport(r,e,e,0,0,0,e,e,e).Count} {b.selManifestSummary(0,e,e,r,"Pending",e,e,0).Single().ogmNo} {b.selManifestSummary(0,e,e,r,"Received",e,e,0).Count} {b.selCrossingOutwardCNote(r).Count}");
         b.RPT_DeliveryStatement(e,e,r,e);b.selCrossingInwardCNote(c);b.selQuotationByBranchName(r,e,e,e,0);
     }
     [Fact]
