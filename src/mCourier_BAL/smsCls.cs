@@ -105,8 +105,7 @@ namespace mCourier_BAL
         {
             try
             {
-                sendSMS(smsText, mobileNo);
-                return true;
+                return sendSMS(smsText, mobileNo) != "";
             }
             catch (Exception)
             {
@@ -119,11 +118,11 @@ namespace mCourier_BAL
             try
             {
                 string sUrl = ConfigurationManager.AppSettings["SmsUrl"] ?? "http://weberleads.in/http-tokenkeyapi.php?authentic-key=YOUR_AUTH_KEY&senderid=SWIFTL&route=5";
-                HttpWebRequest httpRequest = (HttpWebRequest)WebRequest.Create(sUrl + "&message=" + msg.Replace(" ", "+").Replace("''","'") + "&number="+mobileno);
+                HttpWebRequest httpRequest = (HttpWebRequest)WebRequest.Create(sUrl + "&message=" + WebUtility.UrlEncode(msg.Replace("''","'")) + "&number="+WebUtility.UrlEncode(mobileno));
                 httpRequest.Timeout = 300000;
-                HttpWebResponse httpResponse = (HttpWebResponse)httpRequest.GetResponse();
+                using HttpWebResponse httpResponse = (HttpWebResponse)httpRequest.GetResponse();
                 Encoding objEncoding = Encoding.GetEncoding(1252);
-                StreamReader objStreamReader = new StreamReader(httpResponse.GetResponseStream(), objEncoding);
+                using StreamReader objStreamReader = new StreamReader(httpResponse.GetResponseStream(), objEncoding);
                 string res = objStreamReader.ReadToEnd();
                 httpResponse.Close();
                 objStreamReader.Close();
@@ -140,11 +139,11 @@ namespace mCourier_BAL
             {
                 Guid g;
                 g = Guid.NewGuid();
-                HttpWebRequest httpRequest = (HttpWebRequest)WebRequest.Create((ConfigurationManager.AppSettings["WhatsAppUrl"] ?? "https://www.waboxapp.com/api/send/chat?token=YOUR_WABOX_TOKEN&uid=YOUR_WABOX_UID") + "&to=91"+ mobileno + "&custom_uid="+ g.ToString() +"&text=" + msg.Replace(" ", "+").Replace("''", "'"));
+                HttpWebRequest httpRequest = (HttpWebRequest)WebRequest.Create((ConfigurationManager.AppSettings["WhatsAppUrl"] ?? "https://www.waboxapp.com/api/send/chat?token=YOUR_WABOX_TOKEN&uid=YOUR_WABOX_UID") + "&to=91"+ WebUtility.UrlEncode(mobileno) + "&custom_uid="+ g.ToString() +"&text=" + WebUtility.UrlEncode(msg.Replace("''", "'")));
                 httpRequest.Timeout = 300000;
-                HttpWebResponse httpResponse = (HttpWebResponse)httpRequest.GetResponse();
+                using HttpWebResponse httpResponse = (HttpWebResponse)httpRequest.GetResponse();
                 Encoding objEncoding = Encoding.GetEncoding(1252);
-                StreamReader objStreamReader = new StreamReader(httpResponse.GetResponseStream(), objEncoding);
+                using StreamReader objStreamReader = new StreamReader(httpResponse.GetResponseStream(), objEncoding);
                 string res = objStreamReader.ReadToEnd();
                 httpResponse.Close();
                 objStreamReader.Close();

@@ -57,34 +57,40 @@ namespace mCourier_DAL
         protected List<T> Query<T>(object[] parameters, [CallerMemberName] string name = null) where T : new()
         {
             var rows = new List<T>();
-            using (var command = Command(name, parameters))
-            using (var reader = command.ExecuteReader())
+            try
             {
-                var properties = Enumerable.Range(0, reader.FieldCount)
-                    .Select(i => typeof(T).GetProperty(reader.GetName(i), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)).ToArray();
-                while (reader.Read())
+                using (var command = Command(name, parameters))
+                using (var reader = command.ExecuteReader())
                 {
-                    var row = new T();
-                    for (int i = 0; i < properties.Length; i++)
+                    var properties = Enumerable.Range(0, reader.FieldCount)
+                        .Select(i => typeof(T).GetProperty(reader.GetName(i), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)).ToArray();
+                    while (reader.Read())
                     {
-                        if (properties[i] == null || reader.IsDBNull(i)) continue;
-                        var type = Nullable.GetUnderlyingType(properties[i].PropertyType) ?? properties[i].PropertyType;
-                        properties[i].SetValue(row, Convert.ChangeType(reader.GetValue(i), type));
+                        var row = new T();
+                        for (int i = 0; i < properties.Length; i++)
+                        {
+                            if (properties[i] == null || reader.IsDBNull(i)) continue;
+                            var type = Nullable.GetUnderlyingType(properties[i].PropertyType) ?? properties[i].PropertyType;
+                            properties[i].SetValue(row, Convert.ChangeType(reader.GetValue(i), type));
+                        }
+                        rows.Add(row);
                     }
-                    rows.Add(row);
                 }
+                ReadOutValues(parameters);
             }
-            ReadOutValues(parameters);
-            Database.Connection.Close();
+            finally { Database.Connection.Close(); }
             return rows;
         }
 
         protected int Execute(object[] parameters, [CallerMemberName] string name = null)
         {
             int count;
-            using (var command = Command(name, parameters)) count = command.ExecuteNonQuery();
-            ReadOutValues(parameters);
-            Database.Connection.Close();
+            try
+            {
+                using (var command = Command(name, parameters)) count = command.ExecuteNonQuery();
+                ReadOutValues(parameters);
+            }
+            finally { Database.Connection.Close(); }
             return count;
         }
 

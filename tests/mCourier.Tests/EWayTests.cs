@@ -35,6 +35,8 @@ namespace mCourier.Tests
             e.UpdateEWaySkipExtend(near[0].BEWId.Value, true, 7);
             e.UpdateEWayValidity(id, "W" + R, DateTime.Now.AddDays(2));
             Assert.DoesNotContain(e.SelEWayBillForExtendValidity(), x => x.BookingId == id);
+            e.UpdateEWaySkipExtend(near[0].BEWId.Value, false, 7);
+            Assert.Single(e.SelEWayBillForExtendValidity(), x => x.BookingId == id);
         }
 
         [Fact]

@@ -43,8 +43,8 @@ namespace mCourier.Tests
             B.selOGMOutward(0, 0, -1, "", "", U, "");
             Assert.Equal(R + "G", B.selMaxOGMCode(R, U).Single().ogmNo);
             Assert.Equal(R + "B2", B.selMaxOGMOutwardBagNo(U).Single().bagNo);
-            B.updatePaperStatus((int)d, "");
-            Assert.Equal("YES", B.getOGMOutwardDetail(d).Single().paper);
+            B.updatePaperStatus((int)d, "NO");
+            Assert.Equal("NO", B.getOGMOutwardDetail(d).Single().paper);
             Assert.Equal(2, B.printOGMOutwardReceipt((int)m).Count);
             B.selOGMOutwardDetailsByBagMNo(R + "B1", U);
             Assert.Equal((int)d2, B.GET_OGMInwardforOGMOutward(R + "G").Single().OGMDId);

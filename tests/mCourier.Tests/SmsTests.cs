@@ -17,6 +17,7 @@ namespace mCourier.Tests
             smsCls.deliverySMS("DOX", "2", "SMS1003", "Pune", "Nagpur", 0, "9100000008", "", "C1");
             smsCls.paymentConfirmationSMS("Ravi", 80, "9100000009", "REF1");
             Assert.True(smsCls.confirmBankDeposit("deposit seen", "9100000010"));
+            smsCls.sendSMS("Tom & Co #1", "9100000011");
             var sent = Gateway.Sent();
             Assert.Contains("9100000001: Consignment booked from Pune to Nagpur on 10-12-2026 by Swiftline  AWB No.: SMS1001", sent);
             Assert.Contains("9100000002: Your Consignment SMS1002 booked by Swiftline-Pune successfully delivered to Ravi on 11-12-2026 at Nagpur", sent);
@@ -26,6 +27,7 @@ namespace mCourier.Tests
             Assert.Contains("9100000008: SMS1003\nYour 2 DOX Parcel  from Pune has reached Nagpur", sent);
             Assert.Contains("9100000009: Dear Ravi,\nYour Payment Rs.80 is Confirm Successfully with Reference Number REF1.", sent);
             Assert.Contains("9100000010: deposit seen", sent);
+            Assert.Contains("9100000011: Tom & Co #1", sent);
         }
 
         [Fact]
@@ -33,7 +35,9 @@ namespace mCourier.Tests
         {
             var url = Gateway.Url;
             Assert.StartsWith("MSG", smsCls.sendWhatsUp("parcel ready", "9100000005"));
+            smsCls.sendWhatsUp("a&to=1 #2", "9100000012");
             Assert.Contains("919100000005: parcel ready", Gateway.Sent());
+            Assert.Contains("919100000012: a&to=1 #2", Gateway.Sent());
         }
 
         [Fact]

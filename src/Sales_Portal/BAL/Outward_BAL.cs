@@ -358,7 +358,7 @@ namespace mCourier_BAL
 
         public void updatePaperStatus(int ogmOutwardDId, string paper)
         {
-            _db.USP_UPD_OGMOutwardDetail_Paper(ogmOutwardDId, "YES");
+            _db.USP_UPD_OGMOutwardDetail_Paper(ogmOutwardDId, paper);
         }
         #endregion
         #region Pending OGM Outward

@@ -324,9 +324,9 @@ namespace mCourier_BAL
 
         public DataSet selCNoteTrackingMultiDataset(string fullCNoteNo, string refNO)
         {
-            SqlConnection conn = new SqlConnection(_db.Database.Connection.ConnectionString.ToString());
+            using SqlConnection conn = new SqlConnection(_db.Database.Connection.ConnectionString.ToString());
             conn.Open();
-            SqlCommand SqlCmd = new SqlCommand();
+            using SqlCommand SqlCmd = new SqlCommand();
             SqlCmd.Connection = conn;
             SqlCmd.CommandTimeout = 0;
             SqlCmd.CommandType = CommandType.StoredProcedure;
@@ -545,9 +545,9 @@ namespace mCourier_BAL
         public DataTable getAWBTableList(DataTable dt)
         {
 
-            SqlConnection conn = new SqlConnection(_db.Database.Connection.ConnectionString.ToString() + ";password=YOUR_DB_PASSWORD");
+            using SqlConnection conn = new SqlConnection(_db.Database.Connection.ConnectionString.ToString() + ";password=YOUR_DB_PASSWORD");
             conn.Open();
-            SqlCommand SqlCmd = new SqlCommand();
+            using SqlCommand SqlCmd = new SqlCommand();
             SqlCmd.Connection = conn;
             SqlCmd.CommandType = CommandType.StoredProcedure;
             SqlCmd.CommandText = "USP_SEL_BookingByAWBTable";

@@ -165,9 +165,9 @@ namespace mCourier_BAL
             System.Data.Entity.Core.Objects.ObjectParameter EWId = new System.Data.Entity.Core.Objects.ObjectParameter("RetVal", typeof(long));
             string format = "dd/MM/yyyy hh:mm:ss tt";
             DateTime vdate;
-            DateTime.TryParseExact(_dto.validUpto, format, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out vdate);
+            bool validDate = DateTime.TryParseExact(_dto.validUpto, format, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out vdate);
 
-            _db.USP_INS_UPD_EWayData(_dto.ewbNo, _dto.ewayBillDate, _dto.genMode, _dto.userGstin, _dto.supplyType, _dto.subSupplyType, _dto.docType, _dto.docDate, _dto.docNo, _dto.fromGstin, _dto.fromTrdName, _dto.fromAddr1, _dto.fromAddr2, _dto.fromPlace, _dto.fromPincode, _dto.fromStateCode, _dto.toGstin, _dto.toTrdName, _dto.toAddr1, _dto.toAddr2, _dto.toPincode, _dto.toStateCode, _dto.totalValue, _dto.totInvValue, _dto.cgstValue, _dto.sgstValue, _dto.igstValue, _dto.cessValue, _dto.transporterId, _dto.transporterName, _dto.status, _dto.actualDist, _dto.noValidDays, vdate, _dto.extendedTimes, _dto.rejectStatus, _dto.vehicleType, _dto.actFromStateCode, _dto.actToStateCode, _dto.transactionType, 0, _dto.cessNonAdvolValue, userId, branchId, EWId);
+            _db.USP_INS_UPD_EWayData(_dto.ewbNo, _dto.ewayBillDate, _dto.genMode, _dto.userGstin, _dto.supplyType, _dto.subSupplyType, _dto.docType, _dto.docDate, _dto.docNo, _dto.fromGstin, _dto.fromTrdName, _dto.fromAddr1, _dto.fromAddr2, _dto.fromPlace, _dto.fromPincode, _dto.fromStateCode, _dto.toGstin, _dto.toTrdName, _dto.toAddr1, _dto.toAddr2, _dto.toPincode, _dto.toStateCode, _dto.totalValue, _dto.totInvValue, _dto.cgstValue, _dto.sgstValue, _dto.igstValue, _dto.cessValue, _dto.transporterId, _dto.transporterName, _dto.status, _dto.actualDist, _dto.noValidDays, validDate ? vdate : (DateTime?)null, _dto.extendedTimes, _dto.rejectStatus, _dto.vehicleType, _dto.actFromStateCode, _dto.actToStateCode, _dto.transactionType, 0, _dto.cessNonAdvolValue, userId, branchId, EWId);
             return long.Parse(EWId.Value.ToString());
         }
 
@@ -236,7 +236,7 @@ namespace mCourier_BAL
 
         public void UpdateEWaySkipExtend(long BEWId, bool Skip, int userId)
         {
-            _db.USP_UPD_BookingEWaySkipExt(BEWId, true, userId);
+            _db.USP_UPD_BookingEWaySkipExt(BEWId, Skip, userId);
         }
 
         public List<USP_RPT_APIHitLog_Result> APIHitLogReport(string FromDate, string ToDate,string APIName,string IsSuccess,string eWayNo)
