@@ -20,8 +20,7 @@ namespace mCourier_BAL
                 string smsStr;
                 smsStr = "Consignment booked from " + serviceFrom + " to " + serviceTo + " on " + bookingDate + " by Swiftline "
                 + " AWB No.: " + lrNumer +" you can track the same on www.swiftline-couriers.example";
-                sendSMS(smsStr, m1);
-                return true;
+                return sendSMS(smsStr, m1) != "";
             }
             catch (Exception ex)
             {
@@ -35,8 +34,7 @@ namespace mCourier_BAL
             {
                 string smsStr;
                 smsStr = "Manifest:" + menifestNumber + "," + serviceFrom + "\n Parcel:" + articles.ToString() + "\nBus:"+busNo+"\nBus Dep. Time:"+depTime+"\nRoute:"+busRoute;
-                sendSMS(smsStr, m1);
-                return true;
+                return sendSMS(smsStr, m1) != "";
             }
             catch (Exception ex)
             {
@@ -53,8 +51,7 @@ namespace mCourier_BAL
                     + " from " + serviceFrom + " has reached " + serviceTo + " Bus Stand on "
                     + DateTime.Now.AddMinutes(0).ToString("dd-MMM HH:mm")
                     + "\nCollect parcel within 48 hrs\nUnloading Charges applicable\n"+cugNo;
-                sendSMS(smsStr, m1);
-                return true;
+                return sendSMS(smsStr, m1) != "";
             }
             catch (Exception ex)
             {
@@ -68,8 +65,7 @@ namespace mCourier_BAL
             {
                 string smsStr;
                 smsStr = "Your Consignment " + lrNumber + " booked by Swiftline-" + serviceFrom +" successfully delivered to " + receiverName + " on " + delDate + " at " + serviceTo;
-                sendSMS(smsStr, m1);
-                return true;
+                return sendSMS(smsStr, m1) != "";
             }
             catch (Exception ex)
             {
@@ -80,8 +76,7 @@ namespace mCourier_BAL
         {
             try
             {
-                sendSMS("Dear " + frOwnerName + ",\nYour Payment Rs." + amt.ToString() + " is Confirm Successfully with Reference Number "+refNumber+".\nIn case of  any matter contact Mumbai Head Office. Contact No : 9000000001/9000000002.\nBluepeak Trading Private Limited.", m1);
-                return true;
+                return sendSMS("Dear " + frOwnerName + ",\nYour Payment Rs." + amt.ToString() + " is Confirm Successfully with Reference Number "+refNumber+".\nIn case of  any matter contact Mumbai Head Office. Contact No : 9000000001/9000000002.\nBluepeak Trading Private Limited.", m1) != "";
             }
             catch (Exception ex)
             {
@@ -92,8 +87,7 @@ namespace mCourier_BAL
         {
             try
             {
-                sendSMS("Dear " + frOwnerName + ", Your Payment Rs." + amt.ToString() + " is Rejected . In case of  any matter contact Mumbai Head Office. Bluepeak Trading Private Limited.", m1);
-                return true;
+                return sendSMS("Dear " + frOwnerName + ", Your Payment Rs." + amt.ToString() + " is Rejected . In case of  any matter contact Mumbai Head Office. Bluepeak Trading Private Limited.", m1) != "";
             }
             catch (Exception ex)
             {

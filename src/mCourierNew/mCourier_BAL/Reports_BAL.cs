@@ -449,7 +449,7 @@ namespace mCourier_BAL
             }
             catch(Exception ex)
             {
-                return null;
+                throw ex;
             }
         }
 
