@@ -13,9 +13,7 @@ namespace mCourier_BAL
         {
             try
             {
-                int success = _db.USP_INS_UPD_AreaMaster(areaID, stateID, cityID, areaName, pinCode, SCId, isMessengerService, isNonServicableArea, serviceType, serviceDays, isVerify, userID, ratePer,deliveryRate);
-
-                if (success > 0)
+                if (_db.USP_INS_UPD_AreaMaster(areaID, stateID, cityID, areaName, pinCode, SCId, isMessengerService, isNonServicableArea, serviceType, serviceDays, isVerify, userID, ratePer,deliveryRate) > 0)
                 {
                     return false;
                 }

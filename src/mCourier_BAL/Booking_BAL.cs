@@ -59,7 +59,7 @@ namespace mCourier_BAL
                         var destCityName = "";
                         if (destinationCity.Count > 0)
                         {
-                            destCityName = destinationCity[0].CityName.ToString().ToLower();
+                            destCityName = destinationCity[0].CityName.ToLower();
                         }
                     }
                 }

@@ -35,16 +35,11 @@ namespace mCourier_BAL
         {
             try
             {
-                #region Declarations
-                int OutputStatus = 0;
-                #endregion
-
-                OutputStatus = _db.USP_INS_UPD_DelStaDetails(dsdId, dsmId, bTypeId,
+                if (_db.USP_INS_UPD_DelStaDetails(dsdId, dsmId, bTypeId,
                  bookingDate, origin, bBranch,
                  FullCNoteNo, status, inDate, dId,
                  bWeight, outWeight, inWeight,
-                 NoOfPcs, amount, userID);
-                if (OutputStatus > 0)
+                 NoOfPcs, amount, userID) > 0)
                 { return false; }
                 else
                     return true;
@@ -61,8 +56,7 @@ namespace mCourier_BAL
             try
             {
 
-                var delSta = _db.USP_GET_DelStaMaster(dsmId, branchId, dsmType, fromDate, toDate).ToList();
-                return delSta;
+                return _db.USP_GET_DelStaMaster(dsmId, branchId, dsmType, fromDate, toDate).ToList();
             }
             catch (Exception ex)
             {
@@ -98,8 +92,7 @@ namespace mCourier_BAL
         {
             try
             {
-                var d = _db.USP_GET_DelStaReceive(fromDate, toDate, branchId, type).ToList();
-                return d;
+                return _db.USP_GET_DelStaReceive(fromDate, toDate, branchId, type).ToList();
 
             }
             catch (Exception ex)
@@ -111,8 +104,7 @@ namespace mCourier_BAL
         public List<USP_GET_DelStaPay_Result> GET_DelStaPay(string fromDate, string toDate, int branchId, string typeId)
         {
 
-            var d = _db.USP_GET_DelStaPay(fromDate, toDate, branchId, typeId).ToList();
-            return d;
+            return _db.USP_GET_DelStaPay(fromDate, toDate, branchId, typeId).ToList();
 
         }
 

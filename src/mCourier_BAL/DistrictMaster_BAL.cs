@@ -14,9 +14,7 @@ namespace mCourier_BAL
         {
             try
             {
-                var d = _db.AddDistrictMa_sp(distID, distName, 0, stateID, userID, DateTime.Now, userID, DateTime.Now);
-
-                if (d > 0)
+                if (_db.AddDistrictMa_sp(distID, distName, 0, stateID, userID, DateTime.Now, userID, DateTime.Now) > 0)
                 {
                     return true;
                 }
@@ -34,10 +32,7 @@ namespace mCourier_BAL
         {
             try
             {
-                var d = _db.UpdateDistrictMa_sp(distID, distName, 0, stateID, userID, DateTime.Now, userID, DateTime.Now);
-
-
-                if (d > 0)
+                if (_db.UpdateDistrictMa_sp(distID, distName, 0, stateID, userID, DateTime.Now, userID, DateTime.Now) > 0)
                 {
                     return true;
                 }
@@ -54,8 +49,7 @@ namespace mCourier_BAL
         {
             try
             {
-                var d = _db.FindDistrictMa_sp(distID, stateId).ToList();
-                return d;
+                return _db.FindDistrictMa_sp(distID, stateId).ToList();
 
             }
             catch (Exception ex)

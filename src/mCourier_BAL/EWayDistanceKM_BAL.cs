@@ -13,7 +13,7 @@ namespace mCourier_BAL
         {
             try
             {
-                var d = _db.USP_SEL_EWayDistanceKM(EWDisID, BranchID).ToList(); return d;
+                return _db.USP_SEL_EWayDistanceKM(EWDisID, BranchID).ToList();
             }
             catch (Exception ex) { throw ex; }
         }
@@ -31,11 +31,7 @@ namespace mCourier_BAL
         {
             try
             {
-                int OutputStatus = 0;
-
-                OutputStatus = _db.USP_INS_UPD_EWayDistanceKM(EWDisID, BranchId, CityId, DistanceKM, CreatedBy);
-
-                if (OutputStatus > 0) { return false; } else return true;
+                if (_db.USP_INS_UPD_EWayDistanceKM(EWDisID, BranchId, CityId, DistanceKM, CreatedBy) > 0) { return false; } else return true;
             }
             catch (Exception ex)
             {

@@ -64,7 +64,7 @@ namespace mCourier_BAL
             System.Collections.Generic.List<USP_SEL_Max_EmpCommCRNo_Result> getMaxCrNo = _db.USP_SEL_Max_EmpCommCRNo(CRNO.Replace("-", "")).ToList();
             if (getMaxCrNo.Count > 0 && getMaxCrNo[0].MaxCRNo.Length > 0)
             {
-                string[] maxNo = getMaxCrNo[0].MaxCRNo.ToString().Split('-');
+                string[] maxNo = getMaxCrNo[0].MaxCRNo.Split('-');
                 return (CRNO.Replace("-", "")) + "-" + (decimal.Parse(maxNo[1]) + 1).ToString("00000");
             }
             return (CRNO.Replace("-", "")) + "-" + "00001";

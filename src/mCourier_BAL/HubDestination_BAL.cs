@@ -14,9 +14,7 @@ namespace mCourier_BAL
         {
             try
             {
-                var d = _db.USP_INS_UPD_HubDestinatoin(branchId, stateId, hubCityId, cityId, transmitHours, userID);
-
-                if (d > 0)
+                if (_db.USP_INS_UPD_HubDestinatoin(branchId, stateId, hubCityId, cityId, transmitHours, userID) > 0)
                 {
                     return true;
                 }
@@ -33,8 +31,7 @@ namespace mCourier_BAL
         {
             try
             {
-                var d = _db.USP_SEL_HubDestination(hubCityId, branchId).ToList();
-                return d;
+                return _db.USP_SEL_HubDestination(hubCityId, branchId).ToList();
             }
             catch (Exception ex)
             {

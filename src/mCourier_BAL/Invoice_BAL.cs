@@ -213,14 +213,12 @@ namespace mCourier_BAL
 
         public List<USP_SEL_MAX_InvoiceNo_Result> selMaxInvoiceNo(int branchId, string invoiceNo)
         {
-            var retVal = _db.USP_SEL_MAX_InvoiceNo(invoiceNo, branchId).ToList();
-            return retVal;
+            return _db.USP_SEL_MAX_InvoiceNo(invoiceNo, branchId).ToList();
         }
 
         public List<USP_UPD_Booking_InvoiceAmount_Result> updateBookingInvoiceAmount(int bookingId, int branchId, int sbbranchid, int clientId, int destinationid, int chWt, string bookingMode, string typeId, int productId)
         {
-            var retVal = _db.USP_UPD_Booking_InvoiceAmount(bookingId, branchId, sbbranchid, clientId, destinationid, chWt, bookingMode, typeId, productId).ToList();
-            return retVal;
+            return _db.USP_UPD_Booking_InvoiceAmount(bookingId, branchId, sbbranchid, clientId, destinationid, chWt, bookingMode, typeId, productId).ToList();
         }
 
         public List<USP_CHK_DuplicateIncoice_Result> CHK_DuplicateInvoice(int branchId, string branchType, int billingId, string crossingType,
@@ -243,8 +241,7 @@ namespace mCourier_BAL
 
         public List<USP_GET_BookingProductDetailForInvoicePrintByCNote_Result> selBookingProductDetailForInvoicePrintByCNote(string FullCNoteNo)
         {
-            var retVal = _db.USP_GET_BookingProductDetailForInvoicePrintByCNote(FullCNoteNo).ToList();
-            return retVal;
+            return _db.USP_GET_BookingProductDetailForInvoicePrintByCNote(FullCNoteNo).ToList();
         }
 
         public void updateIRN(int imId, string ackNo,
@@ -255,8 +252,7 @@ namespace mCourier_BAL
 
         public List<USP_SEL_BillingAPIAL_Result> SelBillingAPIAL(string fromDate,string toDate, int billingId)
         {
-            var retVal = _db.USP_SEL_BillingAPIAL(fromDate,toDate, billingId).ToList();
-            return retVal;
+            return _db.USP_SEL_BillingAPIAL(fromDate,toDate, billingId).ToList();
         }
 
     }

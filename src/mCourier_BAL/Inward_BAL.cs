@@ -197,40 +197,34 @@ namespace mCourier_BAL
         public List<USP_SEL_PND_OGMInwardByOGMOutNo_Result> selPendingOGMInwardByOGMOutNo(string ogmNo, string cnoteno, int forwardedto, string outwardType,
             bool isReceived)
         {
-            var retVal = _db.USP_SEL_PND_OGMInwardByOGMOutNo(ogmNo, cnoteno, forwardedto, outwardType, isReceived).ToList();
-            return retVal;
+            return _db.USP_SEL_PND_OGMInwardByOGMOutNo(ogmNo, cnoteno, forwardedto, outwardType, isReceived).ToList();
         }
 
         public List<USP_SEL_PND_OGMInwardByPCNoteNo_Result> selPendingOGMInwardByPCNoteNo(string cNoteNo,
           bool isReceived)
         {
-            var retVal = _db.USP_SEL_PND_OGMInwardByPCNoteNo(cNoteNo, isReceived).ToList();
-            return retVal;
+            return _db.USP_SEL_PND_OGMInwardByPCNoteNo(cNoteNo, isReceived).ToList();
         }
 
         public List<USP_GET_OGMInwardDetails_Result> GET_OGMInwardDetails(int ogmInwardMID, int ogmInwardDID)
         {
-            var retVal = _db.USP_GET_OGMInwardDetails(ogmInwardMID, ogmInwardDID).ToList();
-            return retVal;
+            return _db.USP_GET_OGMInwardDetails(ogmInwardMID, ogmInwardDID).ToList();
         }
 
         public List<USP_GET_OGMInwardDetailsByOGMNo_Result> GET_OGMInwardDetailsByOGMNo(string ogmNO)
         {
-            var retVal = _db.USP_GET_OGMInwardDetailsByOGMNo(ogmNO).ToList();
-            return retVal;
+            return _db.USP_GET_OGMInwardDetailsByOGMNo(ogmNO).ToList();
         }
 
         public List<USP_SEL_LocalInwardMaster_Result> selLocalInwardMaster(int branchID, string fromDate, string toDate, int
             fromBranchId, string inwardType)
         {
-            var retVal = _db.USP_SEL_LocalInwardMaster(branchID, fromDate, toDate, fromBranchId, inwardType).ToList();
-            return retVal;
+            return _db.USP_SEL_LocalInwardMaster(branchID, fromDate, toDate, fromBranchId, inwardType).ToList();
         }
 
         public List<USP_SEL_MAX_LocalInwardNo_Result> selMaxLocalInwardMaster(string prefix)
         {
-            var retVal = _db.USP_SEL_MAX_LocalInwardNo(prefix).ToList();
-            return retVal;
+            return _db.USP_SEL_MAX_LocalInwardNo(prefix).ToList();
         }
 
         public void deleteLocalInwardDetail(int lidid)
@@ -240,19 +234,16 @@ namespace mCourier_BAL
 
         public List<USP_RPT_OGMInwardPrint_Result> printOGMInwardReceipt(int ogmInwardMid)
         {
-            var retVal = _db.USP_RPT_OGMInwardPrint(ogmInwardMid).ToList();
-            return retVal;
+            return _db.USP_RPT_OGMInwardPrint(ogmInwardMid).ToList();
         }
 
         public List<USP_SEL_OGMInwardDetailsByCNoteNo_Result> selOGMInwardDetailByCNote(string cNoteNo, int branchId=0)
         {
-            var retVal = _db.USP_SEL_OGMInwardDetailsByCNoteNo(cNoteNo, branchId).ToList();
-            return retVal;
+            return _db.USP_SEL_OGMInwardDetailsByCNoteNo(cNoteNo, branchId).ToList();
         }
         public List<USP_SEL_AllotectBranch_Result> selCNoteAllotedBranch(string cNoteNo, string onlyMainBranch)
         {
-            var retVal = _db.USP_SEL_AllotectBranch(cNoteNo, onlyMainBranch).ToList();
-            return retVal;
+            return _db.USP_SEL_AllotectBranch(cNoteNo, onlyMainBranch).ToList();
         }
 
         public void DeleteOGMInwardDetails(int ogmInwardDID)
@@ -274,8 +265,7 @@ namespace mCourier_BAL
 
         public List<USP_CHK_Inward_For_OFD_Result> CHK_Inward_For_OFD(int bid, string cNoteNo)
         {
-            var retVal = _db.USP_CHK_Inward_For_OFD(bid,cNoteNo).ToList();
-            return retVal;
+            return _db.USP_CHK_Inward_For_OFD(bid,cNoteNo).ToList();
         }
     }
 }

@@ -122,7 +122,7 @@ namespace mCourier_BAL
         public void updateRunhseet(int oddid, string delStatus, string actReceiverName,string recContactNo, int userID,bool isLastRec,string fullCNoteNO,decimal recAmount, bool uploadPOD,string mode)
         {
             _db.USP_UPD_RunSheet(oddid, delStatus, actReceiverName, recContactNo, recAmount, mode,uploadPOD, userID,isLastRec);
-            if (delStatus.ToString().ToLower() == "delivered" && fullCNoteNO.Length > 0 && oddid > 0)
+            if (delStatus.ToLower() == "delivered" && fullCNoteNO.Length > 0 && oddid > 0)
             {
                 List<USP_GET_BookingByCNote_Result> bookingDetails = _db.USP_GET_BookingByCNote(fullCNoteNO).ToList();
                 if (bookingDetails.Count > 0)

@@ -74,8 +74,7 @@ namespace mCourier_BAL
             try
             {
                 
-               int ReturnId = _db.USP_INS_UPD_PODDrsDetail(PODDrsDid, PODDrsId, srNo, CNoteNo,FullCNoteNo, BookingId, userID);
-                if (ReturnId > 0)
+                if (_db.USP_INS_UPD_PODDrsDetail(PODDrsDid, PODDrsId, srNo, CNoteNo,FullCNoteNo, BookingId, userID) > 0)
                 {
                     return false;
                 }

@@ -50,10 +50,7 @@ namespace mCourier_BAL
             try
             {
 
-                int ReturnId = _db.USP_INS_UPD_PODOutwardDetails(PODODId, PODOId,CNoteNo,FullCNoteNo, BookingId,IsReceived, userID);
-
-
-                if (ReturnId > 0)
+                if (_db.USP_INS_UPD_PODOutwardDetails(PODODId, PODOId,CNoteNo,FullCNoteNo, BookingId,IsReceived, userID) > 0)
                 {
                     return false;
                 }

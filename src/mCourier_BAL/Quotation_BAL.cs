@@ -34,9 +34,8 @@ namespace mCourier_BAL
         {
             try
             {
-                int ReturnId=_db.USP_INS_UPD_QuotationDetails(qdId, qId, modeId, typeId,  pId, dType, destId, rateType, startWt, endWt,slabWt,
-                                                               rate,ItemName,ItemCategory,MinFreight,MinWtPerPcs, userID);
-                if (ReturnId > 0)
+                if (_db.USP_INS_UPD_QuotationDetails(qdId, qId, modeId, typeId,  pId, dType, destId, rateType, startWt, endWt,slabWt,
+                                                               rate,ItemName,ItemCategory,MinFreight,MinWtPerPcs, userID) > 0)
                 {
                     return false;
                 }

@@ -34,7 +34,7 @@ namespace mCourier_BAL
             {
                 if (MaxVouNo[0].MaxVouNo.Length > 0)
                 {
-                    string[] spiltNo = MaxVouNo[0].MaxVouNo.ToString().Split('-');
+                    string[] spiltNo = MaxVouNo[0].MaxVouNo.Split('-');
                     return vouNO.Replace("-", "") + "-" + (decimal.Parse(spiltNo[1]) + 1).ToString("00000");
                 }
             }

@@ -324,7 +324,7 @@ namespace mCourier_BAL
 
         public DataSet selCNoteTrackingMultiDataset(string fullCNoteNo, string refNO)
         {
-            using SqlConnection conn = new SqlConnection(_db.Database.Connection.ConnectionString.ToString());
+            using SqlConnection conn = new SqlConnection(_db.Database.Connection.ConnectionString);
             conn.Open();
             using SqlCommand SqlCmd = new SqlCommand();
             SqlCmd.Connection = conn;
@@ -545,7 +545,7 @@ namespace mCourier_BAL
         public DataTable getAWBTableList(DataTable dt)
         {
 
-            using SqlConnection conn = new SqlConnection(_db.Database.Connection.ConnectionString.ToString() + ";password=YOUR_DB_PASSWORD");
+            using SqlConnection conn = new SqlConnection(_db.Database.Connection.ConnectionString + ";password=YOUR_DB_PASSWORD");
             conn.Open();
             using SqlCommand SqlCmd = new SqlCommand();
             SqlCmd.Connection = conn;

@@ -158,8 +158,6 @@ namespace mCourier_BAL
         {
             try
             {
-                var u_id = new System.Data.Entity.Core.Objects.ObjectParameter("U_Id", typeof(int));
-                
                 _db.UpdateUser(UserID,"", password,"2", 0, fullName, roleID, zoneID, CUG, mobile, Address, basicSalary, email, remarks, bDate, jDate, createdBy, docId,isActive);
                 return UserID;
                 

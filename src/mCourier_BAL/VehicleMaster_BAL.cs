@@ -48,11 +48,8 @@ namespace mCourier_BAL
         {
             try
             {
-                var result = _db.USP_INS_UPD_VechicleMaster(VehicleID, VehicleNo, CompanytoAttachit, MarkersName, Ownership, OwnerName, EngineNo, ChassisNo, ManufacturingYear, Capacity, PUCValid,PermitValid
-                    , FitnessValid, InsuranceValid, InsuranceCompanyName, FinancersName, LoanACNo, EMIFROM, LastServiceUpdate, TyreChange, LinkToUploadRC, LinkToUploadPolicy,IsActive,userID,BranchID);
-
-
-                if (result > 0)
+                if (_db.USP_INS_UPD_VechicleMaster(VehicleID, VehicleNo, CompanytoAttachit, MarkersName, Ownership, OwnerName, EngineNo, ChassisNo, ManufacturingYear, Capacity, PUCValid,PermitValid
+                    , FitnessValid, InsuranceValid, InsuranceCompanyName, FinancersName, LoanACNo, EMIFROM, LastServiceUpdate, TyreChange, LinkToUploadRC, LinkToUploadPolicy,IsActive,userID,BranchID) > 0)
                     return false;
                 else
                     return true;

@@ -17,8 +17,7 @@ namespace mCourier_BAL
         {
             try
             {
-                string smsStr;
-                smsStr = "Consignment booked from " + serviceFrom + " to " + serviceTo + " on " + bookingDate + " by Swiftline "
+                string smsStr = "Consignment booked from " + serviceFrom + " to " + serviceTo + " on " + bookingDate + " by Swiftline "
                 + " AWB No.: " + lrNumer +" you can track the same on www.swiftline-couriers.example";
                 return sendSMS(smsStr, m1) != "";
             }
@@ -32,8 +31,7 @@ namespace mCourier_BAL
         {
             try
             {
-                string smsStr;
-                smsStr = "Manifest:" + menifestNumber + "," + serviceFrom + "\n Parcel:" + articles.ToString() + "\nBus:"+busNo+"\nBus Dep. Time:"+depTime+"\nRoute:"+busRoute;
+                string smsStr = "Manifest:" + menifestNumber + "," + serviceFrom + "\n Parcel:" + articles.ToString() + "\nBus:"+busNo+"\nBus Dep. Time:"+depTime+"\nRoute:"+busRoute;
                 return sendSMS(smsStr, m1) != "";
             }
             catch (Exception ex)
@@ -46,10 +44,9 @@ namespace mCourier_BAL
         {
             try
             {
-                string smsStr;
-                smsStr = lrNumer + "\nYour " + noOfArticles + " " + docType + " Parcel "
+                string smsStr = lrNumer + "\nYour " + noOfArticles + " " + docType + " Parcel "
                     + " from " + serviceFrom + " has reached " + serviceTo + " Bus Stand on "
-                    + DateTime.Now.AddMinutes(0).ToString("dd-MMM HH:mm")
+                    + DateTime.Now.ToString("dd-MMM HH:mm")
                     + "\nCollect parcel within 48 hrs\nUnloading Charges applicable\n"+cugNo;
                 return sendSMS(smsStr, m1) != "";
             }
@@ -63,8 +60,7 @@ namespace mCourier_BAL
         {
             try
             {
-                string smsStr;
-                smsStr = "Your Consignment " + lrNumber + " booked by Swiftline-" + serviceFrom +" successfully delivered to " + receiverName + " on " + delDate + " at " + serviceTo;
+                string smsStr = "Your Consignment " + lrNumber + " booked by Swiftline-" + serviceFrom +" successfully delivered to " + receiverName + " on " + delDate + " at " + serviceTo;
                 return sendSMS(smsStr, m1) != "";
             }
             catch (Exception ex)
@@ -120,7 +116,7 @@ namespace mCourier_BAL
                 string res = objStreamReader.ReadToEnd();
                 httpResponse.Close();
                 objStreamReader.Close();
-                return res.ToString();
+                return res;
             }
             catch (Exception)
             {
@@ -131,8 +127,7 @@ namespace mCourier_BAL
         {
             try
             {
-                Guid g;
-                g = Guid.NewGuid();
+                Guid g = Guid.NewGuid();
                 HttpWebRequest httpRequest = (HttpWebRequest)WebRequest.Create((ConfigurationManager.AppSettings["WhatsAppUrl"] ?? "https://www.waboxapp.com/api/send/chat?token=YOUR_WABOX_TOKEN&uid=YOUR_WABOX_UID") + "&to=91"+ WebUtility.UrlEncode(mobileno) + "&custom_uid="+ g.ToString() +"&text=" + WebUtility.UrlEncode(msg.Replace("''", "'")));
                 httpRequest.Timeout = 300000;
                 using HttpWebResponse httpResponse = (HttpWebResponse)httpRequest.GetResponse();
@@ -141,7 +136,7 @@ namespace mCourier_BAL
                 string res = objStreamReader.ReadToEnd();
                 httpResponse.Close();
                 objStreamReader.Close();
-                return res.ToString();
+                return res;
             }
             catch (Exception)
             {
