@@ -27,7 +27,7 @@ namespace mCourier_BAL
             try
             { 
                 
-                int success = _db.USP_INS_UPD_BookingMaster(bID, btID, bookingdate, pID, prefix, fullCNoteNo,
+                int result = _db.USP_INS_UPD_BookingMaster(bID, btID, bookingdate, pID, prefix, fullCNoteNo,
                    cNoteNo, clientId, branchId, bmId, typeId, payModeId, billReceive, pouchNo, consinorName,
                    consignorAdd, consignorMobile, gstNo,
                    consigneeName, consigneeAdd, consigneeMobile, destination, weightKgs, weightGms,
@@ -64,7 +64,7 @@ namespace mCourier_BAL
                     }
                 }
 
-                if (success > 0)
+                if (result > 0)
                 {
                     return false;
                 }
